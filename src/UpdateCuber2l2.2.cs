@@ -803,6 +803,25 @@ public partial class UpdateCuber2l2 : MonoBehaviour
 			    // null.
 			    this.self_ = self_;
 			}
+			
+			/// <summary>
+			/// The routine as a state machine: timeron 1, a wait far shorter than a frame, then
+			/// timeron 0, so each stay pulses timeron for one frame.
+			/// </summary>
+			public override bool MoveNext()
+			{
+				switch (this._state)
+				{
+					case 0:
+						this.self_.timeron = 1;
+						return this.Yield(2, new WaitForSeconds(0.00001f));
+					case 2:
+						this.self_.timeron = 0;
+						this._state = 1;
+						break;
+				}
+				return false;
+			}
 		}
 	}
 }

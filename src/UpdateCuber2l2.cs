@@ -3,7 +3,6 @@ using System.Collections;
 using Boo.Lang.Runtime;
 using Boo.Lang;
 using UnityEngine;
-using UnityScript.Lang;
 
 [Serializable()]
 public partial class UpdateCuber2l2 : MonoBehaviour

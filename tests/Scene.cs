@@ -1,0 +1,39 @@
+// Helpers that build a scene as the engine would load it, for the job tests.
+using UnityEngine;
+
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
+public abstract class Scene
+{
+	protected Scene()
+	{
+		Engine.Reset();
+	}
+
+	/// <summary>A new object carrying that behaviour, its references filled as a loaded scene has them.</summary>
+	protected static T Add<T>(string name) where T : MonoBehaviour
+	{
+		T behaviour = (T)new GameObject(name).AddComponent(typeof(T));
+		Engine.Fill(behaviour);
+		return behaviour;
+	}
+
+	/// <summary>The player: a collider whose object carries ThirdPersonStatus.</summary>
+	protected static Collider Player()
+	{
+		GameObject player = new GameObject("Player");
+		player.AddComponent(typeof(ThirdPersonStatus));
+		return (Collider)player.AddComponent(typeof(Collider));
+	}
+
+	/// <summary>A touch at a point given as fractions of the screen.</summary>
+	protected static void Touch(float x, float y)
+	{
+		Engine.Touch(Screen.width * x, Screen.height * y);
+	}
+
+	protected static float Y(Transform t)
+	{
+		return t.position.y;
+	}
+}
