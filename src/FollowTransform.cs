@@ -16,5 +16,8 @@ public class FollowTransform : MonoBehaviour
 	
 	void Update () 
 	{
+		thisTransform.position = targetTransform.position;
+		if (faceForward)
+			thisTransform.forward = targetTransform.forward;
 	}
 }

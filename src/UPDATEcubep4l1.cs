@@ -107,7 +107,7 @@ public class UPDATEcubep4l1 : MonoBehaviour
  }
  
  public void Start () {
- 
+ ulevel = keyu.position.y;
  }
 
  public void Main () {

@@ -546,6 +546,7 @@ public class UpdateCuber2e3dojfly : MonoBehaviour {
                 Vector3 tempYplleadinsc = plleadinsc.position;
                 tempYplleadinsc.y = newYplleadinsc;
                 plleadinsc.position = tempYplleadinsc;
+                plleadinscphase = 0;
             }}
         {if (plleadinscphase == 0) {
                 // Phase 0 sways plleadinsc by dxinsc*ni along x and back, then pauses 4 s and goes

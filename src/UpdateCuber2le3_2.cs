@@ -345,14 +345,13 @@ public class UpdateCuber2le3_2 : MonoBehaviour
        if (stoneproc == 0) {
            stoneproc = 1;
            for (ij5 = 0; ij5 < NJunit8; ij5 += 1) {
-               // NJunit8 sets how many steps run, but the angle is divided by NJunit. With stdeg =
-               // 20.1, NJunit = 200 and NJunit8 = 5, the stone turns about 0.5 degrees each way.
-               // The reverse loop then brings it back to its start.
-               stone.Rotate(0, 0, stdeg / NJunit);
+               // NJunit8 steps turn the stone by stdeg in all; the reverse loop then brings it back
+               // to its start.
+               stone.Rotate(0, 0, stdeg / NJunit8);
                yield return new WaitForSeconds(0.033333335f);
            }
            for (ij5 = 0; ij5 < NJunit8; ij5 += 1) {
-               stone.Rotate(0, 0, (stdeg * -1) / NJunit);
+               stone.Rotate(0, 0, (stdeg * -1) / NJunit8);
                yield return new WaitForSeconds(0.033333335f);
            }
            stoneproc = 0;

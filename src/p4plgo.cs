@@ -49,14 +49,14 @@ public class p4plgo :  MonoBehaviour  {
 	public Animation podvala;
 
 	/// <summary>
-	/// Runs once per entry while IsPodvalFinished is 0. Nothing here changes that flag, so entering
-	/// again starts another ride.
+	/// Runs once: IsPodvalFinished is set before any yield, so later entries skip the ride.
 	/// </summary>
 	public IEnumerator OnTriggerEnter(Collider other) {
 
 		
 	   	if((IsPodvalFinished == 0) && other.GetComponent (typeof(ThirdPersonStatus)))
 	{	
+			IsPodvalFinished = 1;
 			platla.CrossFade ("walk", 0.1f);
 
 		   	// Only x and z are stepped, so the platform keeps its height. NPlatLMove steps at 0.1

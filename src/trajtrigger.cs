@@ -151,16 +151,14 @@ public class trajtrigger : MonoBehaviour
 					Vector3 vector14 = position15;
 					float num26 = (vector14.z = num25);
 					Vector3 result14 = (platnego.position = vector14);
-					// This still divides by NJunit, not NJunit2, so an NJunit of 0 throws here
-					// once the loop runs.
-					Judge.Rotate(0f, 0f, -1800 / NJunit);
+					Judge.Rotate(0f, 0f, -1800 / NJunit2);
 					yield return new WaitForSeconds(0.033333335f);
 					ij++;
 				}
 				platnegoa.Play("idle");
-				// Adds 10000 to traj, not 10000 minus, and undoes the entry nudge of snap.
-				// OnTriggerExit skips its own undo once stonepicked is 2.
-				float position16 = traj.position.y + 10000f;
+				// Hides traj again and undoes the entry nudge of snap. OnTriggerExit skips its own
+				// undo once stonepicked is 2.
+				float position16 = traj.position.y - 10000f;
 				Vector3 position17 = traj.position;
 				Vector3 vector15 = position17;
 				float num27 = (vector15.y = position16);
