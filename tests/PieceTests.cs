@@ -29,7 +29,6 @@ public class PieceTests : Scene
 		Assert.Equal(9, traj.platnego.position.x, 2);
 		Assert.Equal(-10000, Y(traj.traj));
 		Assert.Equal(4, level.KickBoardNumber);
-		Assert.DoesNotContain(Engine.Log, l => l.Contains("Exception"));
 	}
 
 	[Fact]

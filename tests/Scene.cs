@@ -3,11 +3,17 @@ using UnityEngine;
 
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
 
-public abstract class Scene
+public abstract class Scene : System.IDisposable
 {
 	protected Scene()
 	{
 		Engine.Reset();
+	}
+
+	/// <summary>No script of the scene may have thrown (the engine logs what a script throws).</summary>
+	public void Dispose()
+	{
+		Xunit.Assert.DoesNotContain(Engine.Log, l => l.Contains("Exception: "));
 	}
 
 	/// <summary>A new object carrying that behaviour, its references filled as a loaded scene has them.</summary>
@@ -16,6 +22,14 @@ public abstract class Scene
 		T behaviour = (T)new GameObject(name).AddComponent(typeof(T));
 		Engine.Fill(behaviour);
 		return behaviour;
+	}
+
+	/// <summary>A screen whose FinalPoint is the given controller's object.</summary>
+	protected static MonoBehaviour Gui(System.Type type, Component finalPoint)
+	{
+		MonoBehaviour gui = (MonoBehaviour)new GameObject("Main Camera").AddComponent(type);
+		type.GetField("FinalPoint").SetValue(gui, finalPoint.transform);
+		return gui;
 	}
 
 	/// <summary>The player: a collider whose object carries ThirdPersonStatus.</summary>
