@@ -97,4 +97,260 @@ public class LevelTests : Scene
 		Engine.Run(1.5f);
 		Assert.Equal(5 - 10000, Y(level.keyu));
 	}
+
+	[Fact]
+	public void J2_UPDATEcubeL6RollsTheTitlesLineByLine()
+	{
+		UPDATEcubeL6 level = Add<UPDATEcubeL6>("UpdCube");
+		level.IsBathRoom = 1;
+		level.IstVZtitlesOn = 2;
+		Engine.Frame();
+		Assert.Equal(-10000, Y(level.tvztitles1));
+		Engine.Enter(Player(), level);
+		Engine.Run(0.1f);
+		Assert.Equal(0, Y(level.tvztitles1));
+		Assert.Equal(-10000, Y(level.tvztitles2));
+		Engine.Run(0.5f);
+		Assert.Equal(0, Y(level.tvztitles2));
+		Assert.Equal(-10000, Y(level.tvztitles3));
+		Engine.Run(8.5f);
+		Assert.Equal(0, Y(level.tvztitles18));
+		Assert.Equal(4, level.IstVZtitlesOn);
+	}
+
+	[Fact]
+	public void J2_ElevatorTakesPlyrToEachStopCarryingTheBoundPicture()
+	{
+		UPDATEcubeL6 level = Add<UPDATEcubeL6>("UpdCube");
+		level.Plyr.position = new Vector3(10, 0, 0);
+		level.el1.position = new Vector3(5, 0, 0);
+		level.el2.position = new Vector3(5, 5, 0);
+		level.el3.position = new Vector3(0, 5, 0);
+		level.ElevatorCycle = 1;
+		level.IsPictureBinded = 1;
+		level.IsPic2Started = 3;
+		Engine.Enter(Player(), level);
+		Engine.Run(0.2f);
+		Assert.True(level.Plyr.position.x < 10 && level.Plyr.position.x > 5);
+		Transform[] stops = { level.el1, level.el2, level.el3 };
+		for (int cycle = 1; cycle <= 3; cycle++)
+		{
+			while (level.ElevatorCycle == cycle && Time.time < 20)
+			{
+				Engine.Frame();
+			}
+			Assert.Equal(stops[cycle - 1].position, level.Plyr.position);
+		}
+		Assert.Equal(0, level.ElevatorCycle);
+		Assert.Equal(2, level.IsPictureBinded);
+		Assert.Equal(-10, level.PicBinded.position.x, 3);
+		Assert.Equal(5, level.PicBinded.position.y, 3);
+	}
+
+	[Fact]
+	public void J2_LevelCompletesOnceTheCablesAreDoneAndThePicturesStarted()
+	{
+		UPDATEcubeL6 level = Add<UPDATEcubeL6>("UpdCube");
+		cables cable = Add<cables>("TriggerCables");
+		level.TriggerCables = cable.transform;
+		level.IsGameMode = 1;
+		cable.LampEmitter1.emit = cable.LampEmitter2.emit = cable.LampEmitter3.emit = false;
+		Collider player = Player();
+		Engine.Enter(player, level);
+		Engine.Run(12);
+		Assert.Equal(1, level.IsPicOneStarted);
+		Assert.Equal(0, level.IsLevelComplete);
+
+		Engine.Enter(player, cable);
+		Engine.Run(2.1f);
+		Assert.True(cable.CablesAnime.IsPlaying("Take 001"));
+		Assert.Equal(0.2f, cable.RoomLight.intensity);
+		Assert.False(cable.LampEmitter1.emit);
+		Engine.Run(2);
+		Assert.True(cable.LampEmitter1.emit && cable.LampEmitter3.emit);
+		Engine.Run(2);
+		Assert.False(cable.LampEmitter2.emit);
+		Assert.Equal(1.313f, cable.RoomLight.intensity);
+		Assert.Equal(0, level.IsLevelComplete);
+		Engine.Run(4.1f);
+		Assert.Equal(1, level.IsLevelComplete);
+	}
+
+	[Fact]
+	public void J2_PipeengageResetsPictureOneOnlyFromState2AndOnlyForThePlayer()
+	{
+		UPDATEcubeL6 level = Add<UPDATEcubeL6>("UpdCube");
+		pipeengage pipe = Add<pipeengage>("pipe");
+		pipe.UpdCube = level.transform;
+		level.IsPicOneStarted = 2;
+		GameObject stone = new GameObject("stone");
+		Engine.Enter((Collider)stone.AddComponent(typeof(Collider)), pipe);
+		Engine.Frame();
+		Assert.Equal(2, level.IsPicOneStarted);
+		Engine.Enter(Player(), pipe);
+		Engine.Frame();
+		Assert.Equal(0, level.IsPicOneStarted);
+		level.IsPicOneStarted = 1;
+		Engine.Enter(Player(), pipe);
+		Engine.Frame();
+		Assert.Equal(1, level.IsPicOneStarted);
+	}
+
+	[Fact]
+	public void J15_UpdateCuber2l2_2HidesItsPiecesAndItsStayPulsesTimeron()
+	{
+		UpdateCuber2l2_2 level = Add<UpdateCuber2l2_2>("FinalPoint");
+		Engine.Frame();
+		foreach (Transform t in new[] { level.KickRight, level.KickLeft, level.DirtyTrick, level.PickCap, level.ThrowCap, level.TakeLug, level.lifebarorange, level.lifebaryel, level.cap, level.lug1 })
+		{
+			Assert.Equal(-10000, Y(t));
+		}
+		Collider player = Player();
+		Engine.Enter(player, level);
+		Engine.Run(0.04f);
+		Assert.Equal(1, level.timeron);
+		Engine.Exit(player, level);
+		Engine.Run(0.04f);
+		Assert.Equal(0, level.timeron);
+	}
+
+	[Fact]
+	public void J16_UpdateCuber2l2_3DeathPromptRestartsTheGame()
+	{
+		UpdateCuber2l2_3 level = Add<UpdateCuber2l2_3>("FinalPoint");
+		Engine.Frame();
+		Assert.Equal(-10000, Y(level.PickTheKey));
+		Assert.Equal(-10000, Y(level.winbroken));
+		Assert.DoesNotContain("You are dead... \n\n(Touch to restart)", Engine.Drawn);
+		level.MHdied = 1;
+		Touch(0.75f, 0.75f);
+		Assert.Equal("r2e2game_1", Application.loadedLevelName);
+	}
+
+	[Fact]
+	public void J17_UpdateCuber2l2_4RisesShakesChasesAndShowsTheKickBoard()
+	{
+		UpdateCuber2l2_4 level = Add<UpdateCuber2l2_4>("FinalPoint");
+		level.camshakeengaged = 1;
+		level.islightson = 1;
+		Engine.Enter(Player(), level);
+		Engine.Run(0.1f);
+		Assert.True(level.plsyma.IsPlaying("up"));
+		Assert.Equal(2, level.camshakeengaged);
+		Assert.Equal(8, level.Light1.intensity);
+		Assert.Equal(0, level.Light2.intensity);
+		Engine.Run(0.12f);
+		Assert.Equal(0, level.Light1.intensity);
+		Assert.Equal(8, level.Light2.intensity);
+		Engine.Run(0.7f);
+		Assert.True(level.plsyma.IsPlaying("upidle2"));
+		Assert.Equal(-10000, Y(level.KickLeft));
+		Engine.Run(2.2f);
+		Assert.Equal(0, Y(level.KickLeft));
+		Engine.Run(3);
+		Assert.Equal(-10000, Y(level.KickLeft));
+	}
+
+	[Fact]
+	public void J17_CameraShakeComesBackToWhereItStarted()
+	{
+		UpdateCuber2l2_4 level = Add<UpdateCuber2l2_4>("FinalPoint");
+		level.cam.position = new Vector3(1, 1, 1);
+		level.camshakeengaged = 1;
+		Collider player = Player();
+		Engine.Enter(player, level);
+		Engine.Run(0.3f);
+		Assert.True(level.cam.position.x > 1.05f);
+		Engine.Exit(player, level);
+		Engine.Run(0.5f);
+		Assert.Equal(1, level.camshakeengaged);
+		Assert.Equal(1, level.cam.position.x, 4);
+		Assert.Equal(1, level.cam.position.y, 4);
+	}
+
+	[Fact]
+	public void J17_FileVersion2OpensTheDoorsAndMovesTheChairAndMasks()
+	{
+		UpdateCuber2l2_4 level = Add<UpdateCuber2l2_4>("FinalPoint");
+		level.IsLuggageFileVersion = 2;
+		level.ymasksengaged = 2;
+		Engine.Enter(Player(), level);
+		Engine.Run(9.3f);
+		Assert.Equal(1, level.DoorsaOn);
+		Assert.True(level.chaira.IsPlaying("down"));
+		Engine.Run(0.9f);
+		Assert.True(level.chaira.IsPlaying("idle"));
+		Assert.True(level.doorsa.IsPlaying("ldoorsidle"));
+		Assert.True(level.ymaskhsa.IsPlaying("idle"));
+	}
+
+	[Fact]
+	public void J18_RopeSequenceOpensTheDoorThenShowsTheRopeAndStartsTheFinish()
+	{
+		UpdateCuber2le3_1 level = Add<UpdateCuber2le3_1>("CubeUpdate");
+		ropetrigger rope = Add<ropetrigger>("ropetrigger");
+		ropefintrigger fin = Add<ropefintrigger>("ropefintrigger");
+		rope.keystr = level.keystr;
+		rope.CubeUpdate = level.transform;
+		rope.ropefintrigger2 = fin.transform;
+		level.keyu.position = new Vector3(0, 3, 0);
+		level.keyt.position = new Vector3(0, 4, 0);
+		Collider player = Player();
+		Engine.Enter(player, level);
+		Engine.Enter(player, rope);
+		Engine.Run(0.1f);
+		Assert.Equal(0, Y(level.keystr));
+		Assert.Equal(3, Y(level.keyu));
+		Assert.Equal(4 - 10000, Y(level.keyt));
+		Assert.Equal(5, level.keystr.eulerAngles.y);
+
+		rope.upressed = 1;
+		Engine.Run(0.04f);
+		Assert.True(rope.DoorAnime.IsPlaying("open"));
+		Assert.Equal(new[] { 0, 1, 0 }, new[] { level.ualonemode, level.talonemode, level.KickBoardNumber });
+		Engine.Run(1.6f);
+		Assert.Equal(3 - 10000, Y(level.keyu));
+		Assert.Equal(4, Y(level.keyt));
+
+		rope.tpressed = 1;
+		Engine.Run(0.04f);
+		Assert.Equal(0, Y(rope.ropesymb));
+		Assert.Equal(-10000, Y(level.keystr));
+		Assert.Equal(-10000, Y(rope.ropeonpos));
+		Assert.Equal(0, fin.timeron);
+		Engine.Run(1);
+		Assert.Equal(-10000, Y(rope.ropesymb));
+		Assert.Equal(1, fin.timeron);
+	}
+
+	[Fact]
+	public void J18_RopeTriggerKeepsTheKeySignPairedAndBoardsFollowKickBoardNumber()
+	{
+		UpdateCuber2le3_1 level = Add<UpdateCuber2le3_1>("CubeUpdate");
+		ropetrigger rope = Add<ropetrigger>("ropetrigger");
+		rope.keystr = level.keystr;
+		level.KickBoardNumber = 2;
+		Collider player = Player();
+		Engine.Enter(player, level);
+		Engine.Enter(player, rope);
+		Engine.Run(0.1f);
+		Engine.Exit(player, rope);
+		Engine.Run(0.1f);
+		Assert.Equal(-10000, Y(level.keystr));
+		Engine.Run(3);
+		Assert.Equal(0, Y(level.KickRight));
+		Assert.Equal(-10000, Y(level.KickLeft));
+		Engine.Run(3);
+		Assert.Equal(-10000, Y(level.KickRight));
+		Assert.Equal(0, level.keystr.eulerAngles.y);
+	}
+
+	[Fact]
+	public void J18_Le3_1DeathPromptRestartsTheGame()
+	{
+		UpdateCuber2le3_1 level = Add<UpdateCuber2le3_1>("CubeUpdate");
+		level.MHdied = 1;
+		Touch(0.75f, 0.75f);
+		Assert.Equal("r2e2game_1", Application.loadedLevelName);
+	}
 }

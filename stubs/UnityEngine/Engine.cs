@@ -72,7 +72,8 @@ namespace UnityEngine
 		}
 
 		/// <summary>Sets each unset reference of the behaviour to a new object named after the field,
-		/// as a loaded scene would have it; art (skins, textures, fonts) stays unset.</summary>
+		/// as a loaded scene would have it; art (skins, textures, fonts) stays unset. Call it before
+		/// the first frame, then set what the scene sets.</summary>
 		public static void Fill(MonoBehaviour behaviour)
 		{
 			foreach (FieldInfo field in behaviour.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance))
@@ -145,7 +146,6 @@ namespace UnityEngine
 				unstarted.Remove(b);
 				if (b)
 				{
-					Fill(b);
 					Send(b, "Start");
 				}
 			}
