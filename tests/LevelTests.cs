@@ -353,4 +353,241 @@ public class LevelTests : Scene
 		Touch(0.75f, 0.75f);
 		Assert.Equal("r2e2game_1", Application.loadedLevelName);
 	}
+
+	[Fact]
+	public void J19_CircleGrowsOnceAndBronzinaWalksOutAndBack()
+	{
+		UpdateCuber2le3_2 level = Add<UpdateCuber2le3_2>("CubeUpdate");
+		level.NJunit = 10;
+		level.Jpath2.position = new Vector3(10, 0, 0);
+		level.Jpath3.position = new Vector3(10, 10, 0);
+		Collider player = Player();
+		Engine.Enter(player, level);
+		Engine.Run(1);
+		Assert.Equal(1.1f, level.circle.localScale.x, 4);
+		Assert.Equal(1.1f, level.circle.localScale.z, 4);
+		Assert.Equal(1, level.BronzinaOnTheWay);
+		Assert.Equal(4.5f, level.Judge.position.x, 3);
+		Assert.Equal(180, level.Judge.eulerAngles.z);
+		Engine.Exit(player, level);
+		Engine.Run(2);
+		Assert.Equal(0, level.BronzinaOnTheWay);
+		Assert.Equal(0, level.Judge.position.x, 3);
+		Assert.Equal(0, level.Judge.position.y, 3);
+		Assert.Equal(0, level.Judge.eulerAngles.z);
+		Engine.Enter(player, level);
+		Engine.Run(1);
+		Assert.Equal(1.1f, level.circle.localScale.x, 4);
+	}
+
+	[Fact]
+	public void J19_BronzinaStopsWhereSheIsWhenBronzinaOnTheWayTurns2()
+	{
+		UpdateCuber2le3_2 level = Add<UpdateCuber2le3_2>("CubeUpdate");
+		level.NJunit = 10;
+		level.Jpath2.position = new Vector3(10, 0, 0);
+		Engine.Enter(Player(), level);
+		Engine.Run(0.6f);
+		level.BronzinaOnTheWay = 2;
+		Vector3 at = level.Judge.position;
+		Engine.Run(3);
+		Assert.Equal(at, level.Judge.position);
+		Assert.Equal(2, level.BronzinaOnTheWay);
+	}
+
+	[Fact]
+	public void J19_KickBoardNumberPicksTheBoardShownFor3Seconds()
+	{
+		Transform[] boards = null;
+		for (int number = 0; number <= 4; number++)
+		{
+			Engine.Reset();
+			UpdateCuber2le3_2 level = Add<UpdateCuber2le3_2>("CubeUpdate");
+			boards = new[] { level.KickLeft, level.KickLeft2, level.KickRight, level.PickCap, level.DirtyTrick };
+			level.KickBoardNumber = number;
+			Engine.Enter(Player(), level);
+			Engine.Run(3.3f);
+			for (int b = 0; b <= 4; b++)
+			{
+				Assert.Equal(b == number ? 0 : -10000, Y(boards[b]));
+			}
+			Engine.Run(3);
+			Assert.Equal(-10000, Y(boards[number]));
+		}
+	}
+
+	[Fact]
+	public void J19_Le3_2DeathPromptRestartsTheGame()
+	{
+		UpdateCuber2le3_2 level = Add<UpdateCuber2le3_2>("CubeUpdate");
+		level.MHdied = 1;
+		Touch(0.75f, 0.75f);
+		Assert.Equal("r2e2game_1", Application.loadedLevelName);
+	}
+
+	[Fact]
+	public void J22_UpdateCuber2eli_1StageSetsTimeronAfterItsTime()
+	{
+		UpdateCuber2eli_1 level = Add<UpdateCuber2eli_1>("FinalPoint");
+		level.PlatLeadEng = -50;
+		Engine.Enter(Player(), level);
+		Engine.Run(11.9f);
+		Assert.Equal(-51, level.PlatLeadEng);
+		Assert.Equal(-1, level.timeron);
+		Engine.Run(0.2f);
+		Assert.Equal(1, level.timeron);
+	}
+
+	[Fact]
+	public void J22_StageMinus1PlaysItsSoundsAndLoadsP4lev1_5()
+	{
+		UpdateCuber2eli_1 level = Add<UpdateCuber2eli_1>("FinalPoint");
+		Engine.Enter(Player(), level);
+		Engine.Run(7.6f);
+		Assert.True(level.AudioSource3.isPlaying);
+		Assert.Equal(0, level.timeron);
+		Engine.Run(7.3f);
+		Assert.Null(Application.loadedLevelName);
+		Engine.Run(0.2f);
+		Assert.Equal(1, level.timeron);
+		Assert.Equal("p4lev1_5", Application.loadedLevelName);
+	}
+
+	[Fact]
+	public void J22_InscriptionAppearsAfter3SecondsAndSwaysAndTheScreenBlinks()
+	{
+		UpdateCuber2eli_1 level = Add<UpdateCuber2eli_1>("FinalPoint");
+		level.PlatLeadEng = -50;
+		level.IsEpisodePlLead = 1;
+		level.plleadinscphase = -1;
+		Engine.Enter(Player(), level);
+		bool blinked = false;
+		while (Time.time < 3.3f)
+		{
+			Engine.Frame();
+			blinked |= Y(level.blinkscreentransform) == -10000;
+		}
+		Assert.True(blinked);
+		Assert.Equal(-10000, Y(level.plleadinsc));
+		Engine.Run(0.1f);
+		Assert.Equal(0, Y(level.plleadinsc));
+		Engine.Run(0.1f);
+		Assert.True(level.plleadinsc.position.x > 0);
+		Engine.Run(0.6f);
+		Assert.Equal(0, level.plleadinsc.position.x, 4);
+	}
+
+	[Fact]
+	public void J23_UpdateCuber2e2fin_1_1ShakesTheCameraThenSetsTimeron()
+	{
+		UpdateCuber2e2fin_1_1 level = Add<UpdateCuber2e2fin_1_1>("FinalPoint");
+		level.PlatLeadEng = -7000;
+		Engine.Enter(Player(), level);
+		Engine.Run(3.3f);
+		Assert.False(level.camanime.IsPlaying("shake"));
+		Engine.Run(0.1f);
+		Assert.True(level.camanime.IsPlaying("shake"));
+		Assert.Equal(-1, level.timeron);
+		Engine.Run(3.4f);
+		Assert.Equal(1, level.timeron);
+	}
+
+	[Fact]
+	public void J24_UpdateCuber2e2fin_2_1StopsTheShakeDimsTheLightAndShowsTheInscription()
+	{
+		UpdateCuber2e2fin_2_1 level = Add<UpdateCuber2e2fin_2_1>("FinalPoint");
+		level.PlatLeadEng = -7000;
+		Engine.Enter(Player(), level);
+		Engine.Run(3.4f);
+		Assert.True(level.camanime.IsPlaying("shake"));
+		Engine.Run(6.7f);
+		Assert.False(level.camanime.IsPlaying("shake"));
+		Assert.Equal(1, level.lightoff.intensity);
+		Assert.Equal(-10000, Y(level.insc));
+		Engine.Run(1);
+		Assert.Equal(0, level.lightoff.intensity);
+		Assert.Equal(0, Y(level.insc));
+		Assert.Equal(-1, level.timeron);
+		Engine.Run(1);
+		Assert.Equal(1, level.timeron);
+	}
+
+	[Fact]
+	public void J26_PodvalHoldPinsThePlayerToOstrie()
+	{
+		UPDATEcubep4l1 level = Add<UPDATEcubep4l1>("u");
+		level.ostrie.position = new Vector3(3, 0, 4);
+		level.IsPlayerInPodval = 1;
+		Engine.Enter(Player(), level);
+		Engine.Run(0.1f);
+		Assert.True(level.PlayerA.IsPlaying("receivebullet"));
+		level.Player.position = new Vector3(9, 1, 9);
+		Engine.Run(0.15f);
+		Assert.Equal(new Vector3(3, 1, 4), level.Player.position);
+	}
+
+	[Fact]
+	public void J26_TaxiAppearsAfter6SecondsLightsBlinkAndTheWiredShieldFollows()
+	{
+		UPDATEcubep4l1 level = Add<UPDATEcubep4l1>("u");
+		level.TaxiAppear.position = new Vector3(7, 8, 9);
+		Engine.Enter(Player(), level);
+		Engine.Run(0.1f);
+		Assert.Equal(0, level.ligRed.intensity);
+		Assert.Equal(0, level.ligGreen.intensity);
+		Engine.Run(1);
+		Assert.Equal(1, level.ligRed.intensity);
+		Engine.Run(4.9f);
+		Assert.Equal(Vector3.zero, level.Player.position);
+		Engine.Run(0.1f);
+		Assert.Equal(new Vector3(7, 8, 9), level.Player.position);
+		level.IsShieldWired = 1;
+		Engine.Run(0.04f);
+		Assert.Equal(7 + level.Shdx, level.Shield.position.x, 4);
+		Assert.Equal(9 + level.Shdz, level.Shield.position.z, 4);
+	}
+
+	[Fact]
+	public void J26_LawTimeTurns3After11Point33SecondsAndVersion1LoopsTheCamera()
+	{
+		UPDATEcubep4l1 level = Add<UPDATEcubep4l1>("u");
+		level.LawTime = 1;
+		level.IsTheVersion = 1;
+		Engine.Enter(Player(), level);
+		Engine.Run(3.3f);
+		Assert.False(level.IsTheCameraAnime.IsPlaying("loop"));
+		Engine.Run(0.2f);
+		Assert.True(level.IsTheCameraAnime.IsPlaying("loop"));
+		Engine.Run(7.8f);
+		Assert.Equal(2, level.LawTime);
+		Engine.Run(0.1f);
+		Assert.Equal(3, level.LawTime);
+	}
+
+	[Fact]
+	public void J29_BusScenesCompleteAfterTheirTime()
+	{
+		UPDATEcubebusandcity city = Add<UPDATEcubebusandcity>("city");
+		UPDATEcubebusdown down = Add<UPDATEcubebusdown>("down");
+		Engine.Enter(Player(), city);
+		Engine.Enter(Player(), down);
+		Engine.Run(4.2f);
+		Assert.False(down.WATERS.isPlaying);
+		Engine.Run(0.2f);
+		Assert.True(down.WATERS.isPlaying);
+		Engine.Run(2.5f);
+		Assert.Equal(1, city.IsLevelComplete);
+		Engine.Run(0.2f);
+		Assert.Equal(3, city.IsLevelComplete);
+		Engine.Run(14.8f);
+		Assert.Equal(1, down.IsLevelComplete);
+		Engine.Run(0.2f);
+		Assert.Equal(3, down.IsLevelComplete);
+
+		Engine.Reset();
+		down = (UPDATEcubebusdown)new GameObject("down").AddComponent(typeof(UPDATEcubebusdown));
+		Engine.Enter(Player(), down);
+		Engine.Run(22.1f);
+		Assert.Equal(3, down.IsLevelComplete);
+	}
 }
