@@ -27,6 +27,9 @@ public class LevelTests : Scene
 		UpdateCuber2l2_3 level = Add<UpdateCuber2l2_3>("FinalPoint");
 		StartMENUGUIr2game3camera gui = Add<StartMENUGUIr2game3camera>("Main Camera");
 		gui.FinalPoint = level.transform;
+		Engine.Frame();
+		Assert.Equal(-10000, Y(level.PickTheKey));
+		Assert.Equal(-10000, Y(level.winbroken));
 		Engine.Enter(Player(), level);
 		Engine.Run(4.05f);
 		Assert.Equal(0, level.timeron);
@@ -197,6 +200,37 @@ public class LevelTests : Scene
 	}
 
 	[Fact]
+	public void J2_JudgeDownRobotsCableAndShadowsRunTheirSequences()
+	{
+		UPDATEcubeL6 level = Add<UPDATEcubeL6>("UpdCube");
+		level.IsJudgeDown = 2;
+		level.IsCable1 = 2;
+		level.PScable1.emit = false;
+		level.camjudgedown.clip = new AnimationClip { name = "down" };
+		Engine.Enter(Player(), level);
+		Engine.Run(2.1f);
+		Assert.Equal(2.76f, level.Robot1Light1.intensity);
+		Assert.True(level.RobotNearAnime.IsPlaying("idle"));
+		Assert.True(level.PScable1.emit);
+		Engine.Run(1.3f);
+		Assert.Equal(0, Y(level.HShadow2));
+		Assert.Equal(-10000, Y(level.HShadow1));
+		Assert.Equal(-10000, Y(level.HShadow1i));
+		Engine.Run(2.9f);
+		Assert.Equal(3, level.IsCable1);
+		Engine.Run(8);
+		Assert.False(level.RobotNearAnime.IsPlaying("idle"));
+		Engine.Run(12);
+		Assert.Equal(1, level.Robot1Light1.intensity);
+		Assert.Equal(-36, Y(level.JTurn), 3);
+		Assert.Equal(-12, level.JTurn.eulerAngles.x, 3);
+		Assert.Equal(1, level.IsJudgeDown);
+		Engine.Run(10);
+		Assert.True(level.camjudgedown.IsPlaying("down"));
+		Assert.Equal(3, level.IsJudgeDown);
+	}
+
+	[Fact]
 	public void J15_UpdateCuber2l2_2HidesItsPiecesAndItsStayPulsesTimeron()
 	{
 		UpdateCuber2l2_2 level = Add<UpdateCuber2l2_2>("FinalPoint");
@@ -212,19 +246,6 @@ public class LevelTests : Scene
 		Engine.Exit(player, level);
 		Engine.Run(0.04f);
 		Assert.Equal(0, level.timeron);
-	}
-
-	[Fact]
-	public void J16_UpdateCuber2l2_3DeathPromptRestartsTheGame()
-	{
-		UpdateCuber2l2_3 level = Add<UpdateCuber2l2_3>("FinalPoint");
-		Engine.Frame();
-		Assert.Equal(-10000, Y(level.PickTheKey));
-		Assert.Equal(-10000, Y(level.winbroken));
-		Assert.DoesNotContain("You are dead... \n\n(Touch to restart)", Engine.Drawn);
-		level.MHdied = 1;
-		Touch(0.75f, 0.75f);
-		Assert.Equal("r2e2game_1", Application.loadedLevelName);
 	}
 
 	[Fact]
@@ -346,15 +367,6 @@ public class LevelTests : Scene
 	}
 
 	[Fact]
-	public void J18_Le3_1DeathPromptRestartsTheGame()
-	{
-		UpdateCuber2le3_1 level = Add<UpdateCuber2le3_1>("CubeUpdate");
-		level.MHdied = 1;
-		Touch(0.75f, 0.75f);
-		Assert.Equal("r2e2game_1", Application.loadedLevelName);
-	}
-
-	[Fact]
 	public void J19_CircleGrowsOnceAndBronzinaWalksOutAndBack()
 	{
 		UpdateCuber2le3_2 level = Add<UpdateCuber2le3_2>("CubeUpdate");
@@ -414,15 +426,6 @@ public class LevelTests : Scene
 			Engine.Run(3);
 			Assert.Equal(-10000, Y(boards[number]));
 		}
-	}
-
-	[Fact]
-	public void J19_Le3_2DeathPromptRestartsTheGame()
-	{
-		UpdateCuber2le3_2 level = Add<UpdateCuber2le3_2>("CubeUpdate");
-		level.MHdied = 1;
-		Touch(0.75f, 0.75f);
-		Assert.Equal("r2e2game_1", Application.loadedLevelName);
 	}
 
 	[Fact]
@@ -589,5 +592,21 @@ public class LevelTests : Scene
 		Engine.Enter(Player(), down);
 		Engine.Run(22.1f);
 		Assert.Equal(3, down.IsLevelComplete);
+	}
+
+	[Fact]
+	public void DeathPromptOfEachLevelShowsOnlyForMHdied1AndRestartsTheGame()
+	{
+		foreach (System.Type type in new[] { typeof(UpdateCuber2l2_3), typeof(UpdateCuber2l2_4), typeof(UpdateCuber2le3_1), typeof(UpdateCuber2le3_2) })
+		{
+			Engine.Reset();
+			MonoBehaviour level = (MonoBehaviour)new GameObject("FinalPoint").AddComponent(type);
+			Engine.Fill(level);
+			Engine.Frame();
+			Assert.DoesNotContain("You are dead... \n\n(Touch to restart)", Engine.Drawn);
+			type.GetField("MHdied").SetValue(level, 1);
+			Touch(0.75f, 0.75f);
+			Assert.Equal("r2e2game_1", Application.loadedLevelName);
+		}
 	}
 }
