@@ -24,11 +24,12 @@ public abstract class Scene : System.IDisposable
 		return behaviour;
 	}
 
-	/// <summary>A screen whose FinalPoint is the given controller's object.</summary>
+	/// <summary>A screen whose FinalPoint is the given controller's object, its other references filled.</summary>
 	protected static MonoBehaviour Gui(System.Type type, Component finalPoint)
 	{
 		MonoBehaviour gui = (MonoBehaviour)new GameObject("Main Camera").AddComponent(type);
 		type.GetField("FinalPoint").SetValue(gui, finalPoint.transform);
+		Engine.Fill(gui);
 		return gui;
 	}
 

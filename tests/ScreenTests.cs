@@ -284,7 +284,6 @@ public class ScreenTests : Scene
 	{
 		UpdateCuber2l2_2 level = Add<UpdateCuber2l2_2>("FinalPoint");
 		StartMENUGUIr2game1camera gui = (StartMENUGUIr2game1camera)Gui(typeof(StartMENUGUIr2game1camera), level);
-		Engine.Fill(gui);
 		gui.endcase = 2;
 		Touch(0.13f, 0.19f);
 		Assert.True(gui.SpaceSpyAnime.IsPlaying("phase2"));
@@ -312,7 +311,6 @@ public class ScreenTests : Scene
 	{
 		UpdateCuber2l2_3 level = Add<UpdateCuber2l2_3>("FinalPoint");
 		StartMENUGUIr2game3camera gui = (StartMENUGUIr2game3camera)Gui(typeof(StartMENUGUIr2game3camera), level);
-		Engine.Fill(gui);
 		gui.SpaceSpyControlPlane = 2;
 		Touch(0.13f, 0.19f);
 		Assert.True(gui.SpaceSpyAnime.IsPlaying("phase1air"));
