@@ -493,9 +493,7 @@ public class UpdateCuber2e2fin_1_1 : MonoBehaviour
 			position33.y = zzz5;
 			screen0.position = position33;
 		}
-		// This checks IsScreen0Assigned, not IsScreen1Assigned, so screen1 is hidden only when
-		// screen0 is.
-		if (IsScreen0Assigned == 1)
+		if (IsScreen1Assigned == 1)
 		{
 			zzz2 = screen1.position.y - 10000f;
 			position33 = screen1.position;

@@ -493,7 +493,7 @@ public class UpdateCuber2e2fin_2_1 : MonoBehaviour {
 				y=screen0.position.y-10000;
 				SetY(screen0,y);
 			}
-				if(IsScreen0Assigned==1)
+				if(IsScreen1Assigned==1)
 			{
 				y=screen1.position.y-10000;
 				SetY(screen1,y);

@@ -710,15 +710,13 @@ public class UpdateCuber2e3dojfly : MonoBehaviour {
         }
         if (PlatLeadEng == -2 || PlatLeadEng == 0)
             FlashLight.intensity = 0;
-        // Both of these blocks check IsScreen0Assigned, and IsScreen1Assigned is never read, so
-        // screen1 is hidden only when IsScreen0Assigned is 1.
         if (IsScreen0Assigned == 1) {
             float newyscreen0 = screen0.position.y-10000;
             Vector3 tempposscreen0 = screen0.position;
             tempposscreen0.y = newyscreen0;
             screen0.position = tempposscreen0;
         }
-        if (IsScreen0Assigned == 1) {
+        if (IsScreen1Assigned == 1) {
             float newyscreen1 = screen1.position.y-10000;
             Vector3 tempposscreen1 = screen1.position;
             tempposscreen1.y = newyscreen1;

@@ -604,9 +604,7 @@ public class UpdateCuber2eli_1 : UnityEngine.MonoBehaviour
 			position.y = position.y - 10000;
 			this.screen0.position = position;
 		}
-		// This tests IsScreen0Assigned a second time. IsScreen1Assigned is never read, so screen1
-		// is hidden only when IsScreen0Assigned is 1.
-		if ((this.IsScreen0Assigned == (int)1))
+		if ((this.IsScreen1Assigned == (int)1))
 		{
 			position = this.screen1.position;
 			position.y = position.y - 10000;
