@@ -366,9 +366,8 @@ public class UpdateCuber2le3_2 : MonoBehaviour
               // remaining step skips both the move and its wait, and the walk ends at once.
               if (BronzinaOnTheWay == 1)
               {
-                  // 180 / NJunit is integer division: with NJunit = 200 it gives 0, so no rotation
-                  // happens. Any NJunit above 180 makes this step a no-op.
-                  Judge.Rotate(0, 0, 180 / NJunit);
+                  // NJunit steps turn Judge by 180 degrees in all.
+                  Judge.Rotate(0, 0, 180f / NJunit);
                   yield return new WaitForSeconds(0.033333335f); 
               }
           }
@@ -415,9 +414,8 @@ public class UpdateCuber2le3_2 : MonoBehaviour
           {
               if (BronzinaOnTheWay == 1)
               {
-                  // The -180 / NJunit step uses the same integer division as the forward turn, so
-                  // it cancels that turn exactly, whatever the value of NJunit.
-                  Judge.Rotate(0, 0, -180 / NJunit);
+                  // The -180f / NJunit steps cancel the forward turn, whatever the value of NJunit.
+                  Judge.Rotate(0, 0, -180f / NJunit);
                   yield return new WaitForSeconds(0.033333335f); 
               }
           }

@@ -370,7 +370,7 @@ public class LevelTests : Scene
 	public void J19_CircleGrowsOnceAndBronzinaWalksOutAndBack()
 	{
 		UpdateCuber2le3_2 level = Add<UpdateCuber2le3_2>("CubeUpdate");
-		level.NJunit = 10;
+		level.NJunit = 8;
 		level.Jpath2.position = new Vector3(10, 0, 0);
 		level.Jpath3.position = new Vector3(10, 10, 0);
 		Collider player = Player();
@@ -379,7 +379,7 @@ public class LevelTests : Scene
 		Assert.Equal(1.1f, level.circle.localScale.x, 4);
 		Assert.Equal(1.1f, level.circle.localScale.z, 4);
 		Assert.Equal(1, level.BronzinaOnTheWay);
-		Assert.Equal(4.5f, level.Judge.position.x, 3);
+		Assert.Equal(4.375f, level.Judge.position.x, 3);
 		Assert.Equal(180, level.Judge.eulerAngles.z);
 		Engine.Exit(player, level);
 		Engine.Run(2);
@@ -592,6 +592,21 @@ public class LevelTests : Scene
 		Engine.Enter(Player(), down);
 		Engine.Run(22.1f);
 		Assert.Equal(3, down.IsLevelComplete);
+	}
+
+	[Fact]
+	public void StartOfEachStageHidesScreen1UnderIsScreen1AssignedOnly()
+	{
+		foreach (System.Type type in new[] { typeof(UpdateCuber2eli_1), typeof(UpdateCuber2e2fin_1_1), typeof(UpdateCuber2e2fin_2_1), typeof(UpdateCuber2e3dojfly) })
+		{
+			Engine.Reset();
+			MonoBehaviour level = (MonoBehaviour)new GameObject("FinalPoint").AddComponent(type);
+			Engine.Fill(level);
+			type.GetField("IsScreen1Assigned").SetValue(level, 1);
+			Engine.Frame();
+			Assert.Equal(0, Y((Transform)type.GetField("screen0").GetValue(level)));
+			Assert.Equal(-10000, Y((Transform)type.GetField("screen1").GetValue(level)));
+		}
 	}
 
 	[Fact]
