@@ -781,7 +781,7 @@ public class UPDATEcubeL6 : MonoBehaviour
 			}
 			// The pipe withdraws 5 seconds after the glide ends. Its sound and emitter stop 6
 			// seconds after that.
-			if (IsRoboballPos2!=1)
+			if (IsRoboballPos2!=1 && IsVintVersion!=1)
 			{
 				yield return new WaitForSeconds(5);
 				if (Valve)

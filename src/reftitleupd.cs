@@ -1215,7 +1215,7 @@ if(ElevatorEngaged == 0)
 	iOne = iOne + 1;
 	}
 	
-	if(IsRoboballPos2 != 1)
+	if(IsRoboballPos2 != 1 && IsVintVersion != 1)
 	{
 	yield return new WaitForSeconds(5);
 	if(Valve) Valve.Play();

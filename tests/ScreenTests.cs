@@ -26,6 +26,7 @@ public class ScreenTests : Scene
 		Engine.Run(45);
 		Assert.Equal(-1, Application.loadedLevel);
 		Assert.Equal(1, finalPoint.IsVintVersion);
+		Assert.False(finalPoint.PipeAnime.IsPlaying("pipeout"));
 		Engine.Run(1.5f);
 		Assert.Equal(3, finalPoint.IsVintVersion);
 		Assert.Equal(9, Application.loadedLevel);
