@@ -46,12 +46,12 @@ public class ropetrigger : MonoBehaviour
 	}
 
 	/// <summary>
-	/// If either counter is still 0, entering lifts keystr 10000 units, and the matching branch in
-	/// OnTriggerExit lowers it again, so these two branches must stay paired.
+	/// If either counter is 0, or 1 and reset to 0 below, entering lifts keystr 10000 units, and the
+	/// matching branch in OnTriggerExit lowers it again, so these two branches must stay paired.
 	/// </summary>
 	public void OnTriggerEnter(Collider other)
 	{
-		if (upressed == 0 || tpressed == 0)
+		if (upressed <= 1 || tpressed <= 1)
 		{
 			Vector3 position = keystr.position;
 			position.y += 10000f;

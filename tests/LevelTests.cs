@@ -358,6 +358,14 @@ public class LevelTests : Scene
 		Engine.Exit(player, rope);
 		Engine.Run(0.1f);
 		Assert.Equal(-10000, Y(level.keystr));
+		rope.upressed = 2;
+		rope.tpressed = 1;
+		Engine.Enter(player, rope);
+		Engine.Run(0.1f);
+		Assert.Equal(0, Y(level.keystr));
+		Engine.Exit(player, rope);
+		Engine.Run(0.1f);
+		Assert.Equal(-10000, Y(level.keystr));
 		Engine.Run(3);
 		Assert.Equal(0, Y(level.KickRight));
 		Assert.Equal(-10000, Y(level.KickLeft));
