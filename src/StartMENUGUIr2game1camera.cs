@@ -34,37 +34,37 @@ public class StartMENUGUIr2game1camera:MonoBehaviour
 		// This is an else-if chain, so only the first hotspot that reports a click in an event is
 		// handled. A control plane of 0 plays the plain clip, and any other value plays the "p"
 		// clip.
-		if(GUI.Button(new Rect(Screen.width * 0.128f,Screen.height * 0.182f, Screen.width * 0.199f, Screen.height * 0.26f), "\n"))
+		if(GUI.Button(new Rect(Screen.width * 0.128f,Screen.height * 0.182f, Screen.width * (0.199f - 0.128f), Screen.height * (0.26f - 0.182f)), "\n"))
 		{
 			if(SpaceSpyControlPlane == 0)SpaceSpyAnime.CrossFade("phase2");
 			else SpaceSpyAnime.CrossFade("phase2p");
 			SpaceSpyPhase = 2;
 		}
-		else if(GUI.Button(new Rect(Screen.width * 0.163f,Screen.height * 0.542f, Screen.width * 0.238f, Screen.height * 0.628f), "\n"))
+		else if(GUI.Button(new Rect(Screen.width * 0.163f,Screen.height * 0.542f, Screen.width * (0.238f - 0.163f), Screen.height * (0.628f - 0.542f)), "\n"))
 		{
 			if(SpaceSpyControlPlane == 0)SpaceSpyAnime.CrossFade("phase3");
 			else SpaceSpyAnime.CrossFade("phase3p");
 			SpaceSpyPhase = 3;
 		}
-		else if(GUI.Button(new Rect(Screen.width * 0.068f,Screen.height * 0.418f, Screen.width * 0.148f, Screen.height * 0.511f), "\n"))
+		else if(GUI.Button(new Rect(Screen.width * 0.068f,Screen.height * 0.418f, Screen.width * (0.148f - 0.068f), Screen.height * (0.511f - 0.418f)), "\n"))
 		{
 			if(SpaceSpyControlPlane == 0)SpaceSpyAnime.CrossFade("phase1");
 			else SpaceSpyAnime.CrossFade("phase1p");
 			SpaceSpyPhase = 1;
 		}
-		else if(GUI.Button(new Rect(Screen.width * 0.656f,Screen.height * 0.422f, Screen.width * 0.719f, Screen.height * 0.505f), "\n"))
+		else if(GUI.Button(new Rect(Screen.width * 0.656f,Screen.height * 0.422f, Screen.width * (0.719f - 0.656f), Screen.height * (0.505f - 0.422f)), "\n"))
 		{
 			if(SpaceSpyControlPlane == 0)SpaceSpyAnime.CrossFade("phase4");
 			else SpaceSpyAnime.CrossFade("phase4p");
 			SpaceSpyPhase = 4;
 		}
-		else if(GUI.Button(new Rect(Screen.width * 0.595f,Screen.height * 0.194f, Screen.width * 0.664f, Screen.height * 0.281f), "\n"))
+		else if(GUI.Button(new Rect(Screen.width * 0.595f,Screen.height * 0.194f, Screen.width * (0.664f - 0.595f), Screen.height * (0.281f - 0.194f)), "\n"))
 		{
 			if(SpaceSpyControlPlane == 0)SpaceSpyAnime.CrossFade("phase5");
 			else SpaceSpyAnime.CrossFade("phase5p");
 			SpaceSpyPhase = 5;
 		}
-		else if(GUI.Button(new Rect(Screen.width * 0.581f,Screen.height * 0.535f, Screen.width * 0.65f, Screen.height * 0.617f), "\n"))
+		else if(GUI.Button(new Rect(Screen.width * 0.581f,Screen.height * 0.535f, Screen.width * (0.65f - 0.581f), Screen.height * (0.617f - 0.535f)), "\n"))
 		{
 			if(SpaceSpyControlPlane == 0)SpaceSpyAnime.CrossFade("phase6");
 			else SpaceSpyAnime.CrossFade("phase6p");

@@ -28,7 +28,7 @@ public class StartMENUGUIr2game3camera:MonoBehaviour
         // Planes 0 and 1 play the plain and "p" clips named after the phase. Planes 2 and 3 use
         // the "air" and "airn" clips, whose numbers do not always match the hotspot. This hotspot
         // sets phase 2 but plays phase1air.
-        if (GUI.Button(new Rect(Screen.width * 0.128f, Screen.height * 0.182f, Screen.width * 0.199f, Screen.height * 0.26f), "\n"))
+        if (GUI.Button(new Rect(Screen.width * 0.128f, Screen.height * 0.182f, Screen.width * (0.199f - 0.128f), Screen.height * (0.26f - 0.182f)), "\n"))
         {
             // With a control plane outside 0..3 no clip is cross-faded, but SpaceSpyPhase is still
             // updated.
@@ -38,7 +38,7 @@ public class StartMENUGUIr2game3camera:MonoBehaviour
             else if(SpaceSpyControlPlane == 3) SpaceSpyAnime.CrossFade("phase1airn");
             SpaceSpyPhase = 2;
         }
-        else if (GUI.Button(new Rect(Screen.width * 0.163f, Screen.height * 0.542f, Screen.width * 0.238f, Screen.height * 0.628f), "\n"))
+        else if (GUI.Button(new Rect(Screen.width * 0.163f, Screen.height * 0.542f, Screen.width * (0.238f - 0.163f), Screen.height * (0.628f - 0.542f)), "\n"))
         {
             if (SpaceSpyControlPlane == 0) SpaceSpyAnime.CrossFade("phase3");
             else if(SpaceSpyControlPlane == 1) SpaceSpyAnime.CrossFade("phase3p");
@@ -46,7 +46,7 @@ public class StartMENUGUIr2game3camera:MonoBehaviour
             else if(SpaceSpyControlPlane == 3) SpaceSpyAnime.CrossFade("phase3airn");
             SpaceSpyPhase = 3;
         }
-        else if (GUI.Button(new Rect(Screen.width * 0.068f, Screen.height * 0.418f, Screen.width * 0.148f, Screen.height * 0.511f), "\n"))
+        else if (GUI.Button(new Rect(Screen.width * 0.068f, Screen.height * 0.418f, Screen.width * (0.148f - 0.068f), Screen.height * (0.511f - 0.418f)), "\n"))
         {
             // This hotspot sets phase 1 but plays phase2air on planes 2 and 3.
             if (SpaceSpyControlPlane == 0) SpaceSpyAnime.CrossFade("phase1");
@@ -55,23 +55,23 @@ public class StartMENUGUIr2game3camera:MonoBehaviour
             else if(SpaceSpyControlPlane == 3) SpaceSpyAnime.CrossFade("phase2airn");
             SpaceSpyPhase = 1;
         }
-        else if (GUI.Button(new Rect(Screen.width * 0.656f, Screen.height * 0.422f, Screen.width * 0.719f, Screen.height * 0.505f), "\n"))
+        else if (GUI.Button(new Rect(Screen.width * 0.656f, Screen.height * 0.422f, Screen.width * (0.719f - 0.656f), Screen.height * (0.505f - 0.422f)), "\n"))
         {
             if (SpaceSpyControlPlane == 0) SpaceSpyAnime.CrossFade("phase4");
             else if(SpaceSpyControlPlane == 1) SpaceSpyAnime.CrossFade("phase4p");
             else if(SpaceSpyControlPlane == 2) SpaceSpyAnime.CrossFade("phase5air");
             else if(SpaceSpyControlPlane == 3) SpaceSpyAnime.CrossFade("phase5airn");
-            SpaceSpyPhase = 5;
+            SpaceSpyPhase = 4;
         }
-        else if (GUI.Button(new Rect(Screen.width * 0.595f, Screen.height * 0.194f, Screen.width * 0.664f, Screen.height * 0.281f), "\n"))
+        else if (GUI.Button(new Rect(Screen.width * 0.595f, Screen.height * 0.194f, Screen.width * (0.664f - 0.595f), Screen.height * (0.281f - 0.194f)), "\n"))
         {
             if (SpaceSpyControlPlane == 0) SpaceSpyAnime.CrossFade("phase5");
             else if(SpaceSpyControlPlane == 1) SpaceSpyAnime.CrossFade("phase5p");
             else if(SpaceSpyControlPlane == 2) SpaceSpyAnime.CrossFade("phase4air");
             else if(SpaceSpyControlPlane == 3) SpaceSpyAnime.CrossFade("phase4airn");
-            SpaceSpyPhase = 4;
+            SpaceSpyPhase = 5;
         }
-        else if (GUI.Button(new Rect(Screen.width * 0.581f, Screen.height * 0.535f, Screen.width * 0.65f, Screen.height * 0.617f), "\n"))
+        else if (GUI.Button(new Rect(Screen.width * 0.581f, Screen.height * 0.535f, Screen.width * (0.65f - 0.581f), Screen.height * (0.617f - 0.535f)), "\n"))
         {
             if (SpaceSpyControlPlane == 0) SpaceSpyAnime.CrossFade("phase6");
             else if(SpaceSpyControlPlane == 1) SpaceSpyAnime.CrossFade("phase6p");

@@ -293,6 +293,9 @@ public class ScreenTests : Scene
 		Touch(0.6f, 0.54f);
 		Assert.True(gui.SpaceSpyAnime.IsPlaying("phase6p"));
 		Assert.Equal(6, gui.SpaceSpyPhase);
+		Touch(0.14f, 0.43f);
+		Assert.True(gui.SpaceSpyAnime.IsPlaying("phase1p"));
+		Assert.Equal(1, gui.SpaceSpyPhase);
 		Assert.Null(Application.loadedLevelName);
 
 		level.MHdied = 1;
@@ -316,9 +319,16 @@ public class ScreenTests : Scene
 		Touch(0.13f, 0.19f);
 		Assert.True(gui.SpaceSpyAnime.IsPlaying("phase1air"));
 		Assert.Equal(2, gui.SpaceSpyPhase);
+		Touch(0.14f, 0.43f);
+		Assert.True(gui.SpaceSpyAnime.IsPlaying("phase2air"));
+		Assert.Equal(1, gui.SpaceSpyPhase);
 		gui.SpaceSpyControlPlane = 3;
 		Touch(0.66f, 0.43f);
 		Assert.True(gui.SpaceSpyAnime.IsPlaying("phase5airn"));
+		Assert.Equal(4, gui.SpaceSpyPhase);
+		gui.SpaceSpyControlPlane = 0;
+		Touch(0.6f, 0.2f);
+		Assert.True(gui.SpaceSpyAnime.IsPlaying("phase5"));
 		Assert.Equal(5, gui.SpaceSpyPhase);
 		Touch(0.82f, 0.05f);
 		Assert.Equal("maininput", Application.loadedLevelName);
