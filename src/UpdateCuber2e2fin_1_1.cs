@@ -295,7 +295,7 @@ public class UpdateCuber2e2fin_1_1 : MonoBehaviour
 
 			// With ni = 2 this runs 40 steps 0.1 s apart, and each step adds 5.01 / 2 to the z
 			// scale. The total growth is 100.2 over about 4 s.
-			for (i = 0; i < 20 * ni; i++)
+			for (int j = 0; j < 20 * ni; j++)
 			{
 				float newZ4 = treesky.localScale.z + 5.01f / ni;
 				Vector3 newSc2 = treesky.localScale;

@@ -343,7 +343,7 @@ public class UpdateCuber2e2fin_2_1 : MonoBehaviour {
 			
 			// This runs 20*ni steps of 5.01/ni each, so treesky's z scale always grows by 100.2 in
 			// total, whatever ni is. With ni=2 that is 40 steps over 4 s.
-			for(i=0;i<20*ni;i++){
+			for(int k=0;k<20*ni;k++){
 				var s=treesky.localScale;
 				s.z=s.z+5.01f/ni;
 				treesky.localScale=s;

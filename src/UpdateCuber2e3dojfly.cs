@@ -456,7 +456,7 @@ public class UpdateCuber2e3dojfly : MonoBehaviour {
             yield return new WaitForSeconds(4);
             // The 2*ni steps add 5.01/ni each, so treesky's z scale grows by 10.02 in total; with
             // ni=10 that is 20 steps of 0.501 over 2 s.
-            for (i = 0; i < 2*ni; i++) {
+            for (int ii = 0; ii < 2*ni; ii++) {
                 float newztreesky = treesky.localScale.z+(5.01f/ni);
                 Vector3 tempztreesky = treesky.localScale;
                 tempztreesky.z = newztreesky;
@@ -465,7 +465,7 @@ public class UpdateCuber2e3dojfly : MonoBehaviour {
             }
             // This loop runs 20*ni times but adds 2.2/CameraHN each time; with ni=10 and
             // CameraHN=10 that is 200 steps of 0.22, raising the intensity by 44 over 10 s.
-            for (i = 0; i < 20*ni; i++) {
+            for (int ii = 0; ii < 20*ni; ii++) {
                 yield return new WaitForSeconds(.05f);
                 FlashLight.intensity = FlashLight.intensity+(2.0f*1.1f/CameraHN);
             }

@@ -405,7 +405,7 @@ public class UpdateCuber2eli_1 : UnityEngine.MonoBehaviour
 			// steps instead of 10. The loop runs 20 * ni = 40 times and adds 5.01 / 2 each time,
 			// so treesky grows by 100.2 on z over 4 s.
 			this.ni = 2;
-			for (this.i = 0; this.i < 20 * this.ni; this.i++)
+			for (step = 0; step < 20 * this.ni; step++)
 			{
 				UnityEngine.Vector3 scale = this.treesky.localScale;
 				scale.z = scale.z + 5.01f / this.ni;

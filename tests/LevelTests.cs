@@ -618,6 +618,24 @@ public class LevelTests : Scene
 	}
 
 	[Fact]
+	public void StageMinus4GrowsTheTreeByItsStepsWhileTheInscriptionSways()
+	{
+		foreach (System.Type type in new[] { typeof(UpdateCuber2eli_1), typeof(UpdateCuber2e2fin_1_1), typeof(UpdateCuber2e2fin_2_1), typeof(UpdateCuber2e3dojfly) })
+		{
+			Engine.Reset();
+			MonoBehaviour level = (MonoBehaviour)new GameObject("FinalPoint").AddComponent(type);
+			Engine.Fill(level);
+			type.GetField("PlatLeadEng").SetValue(level, -4);
+			type.GetField("plleadinscphase").SetValue(level, 0);
+			Engine.Enter(Player(), level);
+			Engine.Run(60);
+			bool dojfly = type == typeof(UpdateCuber2e3dojfly);
+			Assert.Equal(dojfly ? 11.02f : 101.2f, ((Transform)type.GetField("treesky").GetValue(level)).localScale.z, 3);
+			Assert.Equal(dojfly ? 45 : 1, ((Light)type.GetField("FlashLight").GetValue(level)).intensity, 3);
+		}
+	}
+
+	[Fact]
 	public void DeathPromptOfEachLevelShowsOnlyForMHdied1AndRestartsTheGame()
 	{
 		foreach (System.Type type in new[] { typeof(UpdateCuber2l2_3), typeof(UpdateCuber2l2_4), typeof(UpdateCuber2le3_1), typeof(UpdateCuber2le3_2) })
