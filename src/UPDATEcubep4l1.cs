@@ -39,10 +39,10 @@ public class UPDATEcubep4l1 : MonoBehaviour
  LawTime = 3;
  }
  if (IsTheVersion == 1) {
- // IsTheVersion moves 1 to 2 only after the wait, and the next check turns 2 into 3 so the camera
- // loop cross-fade plays once.
+ // IsTheVersion moves 1 to 2 only after the wait, and only in the first run to get there; the next
+ // check turns 2 into 3 so the camera loop cross-fade plays once.
  yield return new WaitForSeconds(3.3333333f);
- IsTheVersion = 2;
+ if (IsTheVersion == 1) IsTheVersion = 2;
  }
  if (IsTheVersion == 2) {
  IsTheVersion = 3;
