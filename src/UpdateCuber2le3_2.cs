@@ -377,17 +377,15 @@ public class UpdateCuber2le3_2 : MonoBehaviour
               if (BronzinaOnTheWay == 1)
               {
                   Vector3 judgePosition = Judge.position;
-                  // Per step this adds (Jpath2 - Jpath1) * ij / NJunit / NJunit, a share that
-                  // grows with ij. The shift over the whole run is (Jpath2 - Jpath1) * (NJunit -
-                  // 1) / (2 * NJunit), about half the Jpath1 to Jpath2 distance: with NJunit = 200
-                  // it is 199/400 of it. Judge therefore does not arrive at Jpath2.
-                  judgePosition.x = Judge.position.x + (Jpath2.position.x * ij / NJunit + Jpath1.position.x * (NJunit - ij) / NJunit - Jpath1.position.x) / NJunit;
+                  // Per step this adds (Jpath2 - Jpath1) / NJunit, so after NJunit steps Judge
+                  // has moved by the whole Jpath1 to Jpath2 offset.
+                  judgePosition.x = Judge.position.x + (Jpath2.position.x - Jpath1.position.x) / NJunit;
                   Judge.position = judgePosition;
                   judgePosition = Judge.position;
-                  judgePosition.y = Judge.position.y + (Jpath2.position.y * ij / NJunit + Jpath1.position.y * (NJunit - ij) / NJunit - Jpath1.position.y) / NJunit;
+                  judgePosition.y = Judge.position.y + (Jpath2.position.y - Jpath1.position.y) / NJunit;
                   Judge.position = judgePosition;
                   judgePosition = Judge.position;
-                  judgePosition.z = Judge.position.z + (Jpath2.position.z * ij / NJunit + Jpath1.position.z * (NJunit - ij) / NJunit - Jpath1.position.z) / NJunit;
+                  judgePosition.z = Judge.position.z + (Jpath2.position.z - Jpath1.position.z) / NJunit;
                   Judge.position = judgePosition;
                   yield return new WaitForSeconds(0.033333335f); 
               }
@@ -398,13 +396,13 @@ public class UpdateCuber2le3_2 : MonoBehaviour
               if (BronzinaOnTheWay == 1)
               {
                   Vector3 judgePosition = Judge.position;
-                  judgePosition.x = Judge.position.x + (Jpath3.position.x * ij / NJunit + Jpath2.position.x * (NJunit - ij) / NJunit - Jpath2.position.x) / NJunit;
+                  judgePosition.x = Judge.position.x + (Jpath3.position.x - Jpath2.position.x) / NJunit;
                   Judge.position = judgePosition;
                   judgePosition = Judge.position;
-                  judgePosition.y = Judge.position.y + (Jpath3.position.y * ij / NJunit + Jpath2.position.y * (NJunit - ij) / NJunit - Jpath2.position.y) / NJunit;
+                  judgePosition.y = Judge.position.y + (Jpath3.position.y - Jpath2.position.y) / NJunit;
                   Judge.position = judgePosition;
                   judgePosition = Judge.position;
-                  judgePosition.z = Judge.position.z + (Jpath3.position.z * ij / NJunit + Jpath2.position.z * (NJunit - ij) / NJunit - Jpath2.position.z) / NJunit;
+                  judgePosition.z = Judge.position.z + (Jpath3.position.z - Jpath2.position.z) / NJunit;
                   Judge.position = judgePosition;
                   yield return new WaitForSeconds(0.033333335f); 
               }
@@ -427,13 +425,13 @@ public class UpdateCuber2le3_2 : MonoBehaviour
                   Vector3 judgePosition = Judge.position;
                   // This subtracts exactly what the matching forward run added, so Judge returns
                   // to where it was before the Jpath2 to Jpath3 leg.
-                  judgePosition.x = Judge.position.x - (Jpath3.position.x * ij / NJunit + Jpath2.position.x * (NJunit - ij) / NJunit - Jpath2.position.x) / NJunit;
+                  judgePosition.x = Judge.position.x - (Jpath3.position.x - Jpath2.position.x) / NJunit;
                   Judge.position = judgePosition;
                   judgePosition = Judge.position;
-                  judgePosition.y = Judge.position.y - (Jpath3.position.y * ij / NJunit + Jpath2.position.y * (NJunit - ij) / NJunit - Jpath2.position.y) / NJunit;
+                  judgePosition.y = Judge.position.y - (Jpath3.position.y - Jpath2.position.y) / NJunit;
                   Judge.position = judgePosition;
                   judgePosition = Judge.position;
-                  judgePosition.z = Judge.position.z - (Jpath3.position.z * ij / NJunit + Jpath2.position.z * (NJunit - ij) / NJunit - Jpath2.position.z) / NJunit;
+                  judgePosition.z = Judge.position.z - (Jpath3.position.z - Jpath2.position.z) / NJunit;
                   Judge.position = judgePosition;
                   yield return new WaitForSeconds(0.033333335f); 
               }
@@ -446,13 +444,13 @@ public class UpdateCuber2le3_2 : MonoBehaviour
                   Vector3 judgePosition = Judge.position;
                   // This undoes the Jpath1 to Jpath2 leg. After the whole round trip Judge ends at
                   // its starting position, within float rounding.
-                  judgePosition.x = Judge.position.x - (Jpath2.position.x * ij / NJunit + Jpath1.position.x * (NJunit - ij) / NJunit - Jpath1.position.x) / NJunit;
+                  judgePosition.x = Judge.position.x - (Jpath2.position.x - Jpath1.position.x) / NJunit;
                   Judge.position = judgePosition;
                   judgePosition = Judge.position;
-                  judgePosition.y = Judge.position.y - (Jpath2.position.y * ij / NJunit + Jpath1.position.y * (NJunit - ij) / NJunit - Jpath1.position.y) / NJunit;
+                  judgePosition.y = Judge.position.y - (Jpath2.position.y - Jpath1.position.y) / NJunit;
                   Judge.position = judgePosition;
                   judgePosition = Judge.position;
-                  judgePosition.z = Judge.position.z - (Jpath2.position.z * ij / NJunit + Jpath1.position.z * (NJunit - ij) / NJunit - Jpath1.position.z) / NJunit;
+                  judgePosition.z = Judge.position.z - (Jpath2.position.z - Jpath1.position.z) / NJunit;
                   Judge.position = judgePosition;
                   yield return new WaitForSeconds(0.033333335f); 
               }

@@ -387,7 +387,7 @@ public class LevelTests : Scene
 		Assert.Equal(1.1f, level.circle.localScale.x, 4);
 		Assert.Equal(1.1f, level.circle.localScale.z, 4);
 		Assert.Equal(1, level.BronzinaOnTheWay);
-		Assert.Equal(4.375f, level.Judge.position.x, 3);
+		Assert.Equal(10, level.Judge.position.x, 3);
 		Assert.Equal(180, level.Judge.eulerAngles.z);
 		Engine.Exit(player, level);
 		Engine.Run(2);
