@@ -602,14 +602,15 @@ public class LevelTests : Scene
 		Assert.Equal(3, down.IsLevelComplete);
 	}
 
+	private static readonly System.Type[] Stages = new[] { typeof(UpdateCuber2eli_1), typeof(UpdateCuber2e2fin_1_1), typeof(UpdateCuber2e2fin_2_1), typeof(UpdateCuber2e3dojfly) };
+
 	[Fact]
 	public void StartOfEachStageHidesScreen1UnderIsScreen1AssignedOnly()
 	{
-		foreach (System.Type type in new[] { typeof(UpdateCuber2eli_1), typeof(UpdateCuber2e2fin_1_1), typeof(UpdateCuber2e2fin_2_1), typeof(UpdateCuber2e3dojfly) })
+		foreach (System.Type type in Stages)
 		{
 			Engine.Reset();
-			MonoBehaviour level = (MonoBehaviour)new GameObject("FinalPoint").AddComponent(type);
-			Engine.Fill(level);
+			MonoBehaviour level = Add(type, "FinalPoint");
 			type.GetField("IsScreen1Assigned").SetValue(level, 1);
 			Engine.Frame();
 			Assert.Equal(0, Y((Transform)type.GetField("screen0").GetValue(level)));
@@ -620,11 +621,10 @@ public class LevelTests : Scene
 	[Fact]
 	public void StageMinus4GrowsTheTreeByItsStepsWhileTheInscriptionSways()
 	{
-		foreach (System.Type type in new[] { typeof(UpdateCuber2eli_1), typeof(UpdateCuber2e2fin_1_1), typeof(UpdateCuber2e2fin_2_1), typeof(UpdateCuber2e3dojfly) })
+		foreach (System.Type type in Stages)
 		{
 			Engine.Reset();
-			MonoBehaviour level = (MonoBehaviour)new GameObject("FinalPoint").AddComponent(type);
-			Engine.Fill(level);
+			MonoBehaviour level = Add(type, "FinalPoint");
 			type.GetField("PlatLeadEng").SetValue(level, -4);
 			type.GetField("plleadinscphase").SetValue(level, 0);
 			Engine.Enter(Player(), level);
@@ -641,8 +641,7 @@ public class LevelTests : Scene
 		foreach (System.Type type in new[] { typeof(UpdateCuber2l2_3), typeof(UpdateCuber2l2_4), typeof(UpdateCuber2le3_1), typeof(UpdateCuber2le3_2) })
 		{
 			Engine.Reset();
-			MonoBehaviour level = (MonoBehaviour)new GameObject("FinalPoint").AddComponent(type);
-			Engine.Fill(level);
+			MonoBehaviour level = Add(type, "FinalPoint");
 			Engine.Frame();
 			Assert.DoesNotContain("You are dead... \n\n(Touch to restart)", Engine.Drawn);
 			type.GetField("MHdied").SetValue(level, 1);

@@ -19,7 +19,12 @@ public abstract class Scene : System.IDisposable
 	/// <summary>A new object carrying that behaviour, its references filled as a loaded scene has them.</summary>
 	protected static T Add<T>(string name) where T : MonoBehaviour
 	{
-		T behaviour = (T)new GameObject(name).AddComponent(typeof(T));
+		return (T)Add(typeof(T), name);
+	}
+
+	protected static MonoBehaviour Add(System.Type type, string name)
+	{
+		MonoBehaviour behaviour = (MonoBehaviour)new GameObject(name).AddComponent(type);
 		Engine.Fill(behaviour);
 		return behaviour;
 	}
