@@ -1,10 +1,10 @@
 using UnityEngine;
 public partial class UpdateCuber2l2 : MonoBehaviour
 {
-	internal sealed partial class cv : Boo.Lang.GenericGenerator<WaitForSeconds>
+	internal sealed partial class OnTriggerStayGenerator : Boo.Lang.GenericGenerator<WaitForSeconds>
     {
         [System.Serializable]
-        internal sealed partial class cw : Boo.Lang.GenericGeneratorEnumerator<WaitForSeconds>, System.Collections.IEnumerator
+        internal sealed partial class Enumerator : Boo.Lang.GenericGeneratorEnumerator<WaitForSeconds>, System.Collections.IEnumerator
         {
 			/// <summary>
 			/// These fields hold the routine's working values between steps. Because they are
@@ -796,7 +796,7 @@ public partial class UpdateCuber2l2 : MonoBehaviour
 			/// check, so a null owner is stored as null. No other field is touched, so all numeric
 			/// and vector state begins at its default value.
 			/// </summary>
-			public cw(UpdateCuber2l2 self_)
+			public Enumerator(UpdateCuber2l2 self_)
 			{
 			    // The parameter shares the field's name, so the this. prefix is needed. Without
 			    // it, the assignment would write the parameter to itself, and self_ would stay

@@ -271,9 +271,9 @@ public partial class UpdateCuber2l2 : MonoBehaviour
 	/// </summary>
 	public IEnumerator OnTriggerStay(Collider other)
 	{
-		// The cv wrapper only holds the owner; each call builds a new cw enumerator, so runs share
+		// The generator only holds the owner; each call builds a new Enumerator, so runs share
 		// this component's fields and no state of their own.
-		return new UpdateCuber2l2.cv(this).GetEnumerator();
+		return new UpdateCuber2l2.OnTriggerStayGenerator(this).GetEnumerator();
 	}
 	
 	public void Start()
@@ -373,18 +373,18 @@ public partial class UpdateCuber2l2 : MonoBehaviour
 	}
 	
 	[Serializable()]
-	internal sealed partial class cv : GenericGenerator<WaitForSeconds>
+	internal sealed partial class OnTriggerStayGenerator : GenericGenerator<WaitForSeconds>
 	{
 		internal UpdateCuber2l2 owner;
 		
-		public cv(UpdateCuber2l2 self_)
+		public OnTriggerStayGenerator(UpdateCuber2l2 self_)
 		{
 			this.owner = self_;
 		}
 		
 		public override System.Collections.Generic.IEnumerator<WaitForSeconds> GetEnumerator()
 		{
-			return new UpdateCuber2l2.cv.cw(this.owner);
+			return new UpdateCuber2l2.OnTriggerStayGenerator.Enumerator(this.owner);
 		}
 	}
 }

@@ -241,7 +241,7 @@ public AudioClip AudioClip8;
 	}
 	
 	public IEnumerator  OnTriggerStay ( Collider other  ){
-		return new UpdateCuber2l2_3.cz(this).GetEnumerator();}
+		return new UpdateCuber2l2_3.OnTriggerStayGenerator(this).GetEnumerator();}
     /// <summary>
     /// Hides objects by moving them down 10000 units rather than disabling them. The objects keep
     /// running and can be brought back by adding the same offset. Every referenced Transform must
@@ -395,20 +395,20 @@ public AudioClip AudioClip8;
     }
     public void Main() {}
 	[System.Serializable]
-	internal sealed partial class cz : Boo.Lang.GenericGenerator<WaitForSeconds> {
-		internal UpdateCuber2l2_3 edv;
-		public cz(UpdateCuber2l2_3 self_) { edv = self_; }
-		public override System.Collections.Generic.IEnumerator<WaitForSeconds> GetEnumerator() { return new cz.da(edv); }
+	internal sealed partial class OnTriggerStayGenerator : Boo.Lang.GenericGenerator<WaitForSeconds> {
+		internal UpdateCuber2l2_3 owner;
+		public OnTriggerStayGenerator(UpdateCuber2l2_3 self_) { owner = self_; }
+		public override System.Collections.Generic.IEnumerator<WaitForSeconds> GetEnumerator() { return new OnTriggerStayGenerator.Enumerator(owner); }
 		/// <summary>
 		/// Waits 4.1 s of the stay, then sets timeron 1.
 		/// </summary>
-		internal sealed class da : Boo.Lang.GenericGeneratorEnumerator<WaitForSeconds> {
-			internal UpdateCuber2l2_3 edv;
-			public da(UpdateCuber2l2_3 self_) { edv = self_; }
+		internal sealed class Enumerator : Boo.Lang.GenericGeneratorEnumerator<WaitForSeconds> {
+			internal UpdateCuber2l2_3 owner;
+			public Enumerator(UpdateCuber2l2_3 self_) { owner = self_; }
 			public override bool MoveNext() {
 				switch (_state) {
 					case 0: return Yield(2, new WaitForSeconds(4.1f));
-					case 2: edv.timeron = 1; _state = 1; break;
+					case 2: owner.timeron = 1; _state = 1; break;
 				}
 				return false;
 			}
