@@ -287,30 +287,24 @@ public partial class UpdateCuber2l2 : MonoBehaviour
 		// Unity returns position as a copy, so y is changed on a local Vector3 and written back.
 		// Dropping 10000 units moves each button out of view while keeping its x and z, so adding
 		// 10000 again restores it.
-		float _20805 = (KickRight.position.y - 10000f);
-		Vector3 _201201 = KickRight.position;
-		float _201301 = (_201201.y = _20805);
-		Vector3 _201302 = (KickRight.position = _201201);
-		float _30805 = (KickLeft.position.y - 10000f);
-		Vector3 _201203 = KickLeft.position;
-		float _201303 = (_201203.y = _30805);
-		Vector3 _201304 = (KickLeft.position = _201203);
-		float _40805 = (DirtyTrick.position.y - 10000f);
-		Vector3 _201205 = DirtyTrick.position;
-		float _201305 = (_201205.y = _40805);
-		Vector3 _201306 = (DirtyTrick.position = _201205);
-		float _50805 = (PickCap.position.y - 10000f);
-		Vector3 _201207 = PickCap.position;
-		float _201307 = (_201207.y = _50805);
-		Vector3 _201308 = (PickCap.position = _201207);
-		float _60805 = (ThrowCap.position.y - 10000f);
-		Vector3 _201209 = ThrowCap.position;
-		float _201309 = (_201209.y = _60805);
-		Vector3 _201310 = (ThrowCap.position = _201209);
-		float _70808 = (TakeLug.position.y - 10000f);
-		Vector3 _201212 = TakeLug.position;
-		float _201311 = (_201212.y = _70808);
-		Vector3 _201312 = (TakeLug.position = _201212);
+		Vector3 position = KickRight.position;
+		position.y -= 10000f;
+		KickRight.position = position;
+		position = KickLeft.position;
+		position.y -= 10000f;
+		KickLeft.position = position;
+		position = DirtyTrick.position;
+		position.y -= 10000f;
+		DirtyTrick.position = position;
+		position = PickCap.position;
+		position.y -= 10000f;
+		PickCap.position = position;
+		position = ThrowCap.position;
+		position.y -= 10000f;
+		ThrowCap.position = position;
+		position = TakeLug.position;
+		position.y -= 10000f;
+		TakeLug.position = position;
 		// Only the x of the three head markers is recorded, and it is read before anything below
 		// is moved.
 		this.headmarkerfirstx = headmarker.position.x;
@@ -320,52 +314,43 @@ public partial class UpdateCuber2l2 : MonoBehaviour
 		this.capry = cap.position.y;
 		this.caprz = cap.position.z;
 		// The orange bar is lowered by the same 10000 offset; its start x and z are kept.
-		float _20810 = (lifebarorange.position.y - 10000f);
-		Vector3 _201214 = lifebarorange.position;
-		float _201314 = (_201214.y = _20810);
-		Vector3 _201315 = (lifebarorange.position = _201214);
+		position = lifebarorange.position;
+		position.y -= 10000f;
+		lifebarorange.position = position;
 		// The yellow bar is hidden only while IsLuggageFileVersion is 0. Any other value leaves it
 		// where it was placed.
 		if (this.IsLuggageFileVersion == 0)
 		{
-			float _20811 = (lifebaryel.position.y - 10000f);
-			Vector3 _201215 = lifebaryel.position;
-			float __7832 = (_201215.y = _20811);
-			Vector3 _201330 = (lifebaryel.position = _201215);
+			position = lifebaryel.position;
+			position.y -= 10000f;
+			lifebaryel.position = position;
 		}
 		// The cap's start position is recorded into caprx, capry and caprz above, before this
 		// drop, so those fields keep the visible spot and not the lowered one.
-		float _20812 = (cap.position.y - 10000f);
-		Vector3 _201216 = cap.position;
-		float _201316 = (_201216.y = _20812);
-		Vector3 _201317 = (cap.position = _201216);
+		position = cap.position;
+		position.y -= 10000f;
+		cap.position = position;
 		// Each piece of luggage gets an absolute y of -10000 rather than a relative drop, so its
 		// own start height is not kept. Bringing one back needs a target position rather than
 		// adding 10000.
-		int _20813 = -10000;
-		Vector3 _201217 = lug1.position;
-		float _201318 = (_201217.y = _20813);
-		Vector3 _201319 = (lug1.position = _201217);
-		int _20814 = -10000;
-		Vector3 _201218 = lug2.position;
-		float _201320 = (_201218.y = _20814);
-		Vector3 _201321 = (lug2.position = _201218);
-		int _20815 = -10000;
-		Vector3 _201219 = lug3.position;
-		float _201322 = (_201219.y = _20815);
-		Vector3 _201323 = (lug3.position = _201219);
-		int _20816 = -10000;
-		Vector3 _201220 = lug4.position;
-		float _201324 = (_201220.y = _20816);
-		Vector3 _201325 = (lug4.position = _201220);
-		int _20817 = -10000;
-		Vector3 _201221 = lug5.position;
-		float _201326 = (_201221.y = _20817);
-		Vector3 _201327 = (lug5.position = _201221);
-		int _20818 = -10000;
-		Vector3 _201222 = lug6.position;
-		float _201328 = (_201222.y = _20818);
-		Vector3 _201329 = (lug6.position = _201222);
+		position = lug1.position;
+		position.y = -10000f;
+		lug1.position = position;
+		position = lug2.position;
+		position.y = -10000f;
+		lug2.position = position;
+		position = lug3.position;
+		position.y = -10000f;
+		lug3.position = position;
+		position = lug4.position;
+		position.y = -10000f;
+		lug4.position = position;
+		position = lug5.position;
+		position.y = -10000f;
+		lug5.position = position;
+		position = lug6.position;
+		position.y = -10000f;
+		lug6.position = position;
 	}
 	
 	public void Main()
