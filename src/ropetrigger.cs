@@ -95,22 +95,18 @@ public class ropetrigger : MonoBehaviour
 		PlayAudioClip2(Audio2, Door.position, 100f);
 		// Hides ropeonpos and keystr and shows ropesymb for one second.
 		Vector3 position = ropeonpos.position;
-		Vector3 vector = position;
-		float num = (vector.y = position.y - 10000f);
-		Vector3 result = (ropeonpos.position = vector);
+		position.y -= 10000f;
+		ropeonpos.position = position;
 		Vector3 position2 = keystr.position;
-		Vector3 vector2 = position2;
-		float num2 = (vector2.y = position2.y - 10000f);
-		Vector3 result2 = (keystr.position = vector2);
+		position2.y -= 10000f;
+		keystr.position = position2;
 		Vector3 position3 = ropesymb.position;
-		Vector3 vector3 = position3;
-		float num3 = (vector3.y = position3.y + 10000f);
-		Vector3 result3 = (ropesymb.position = vector3);
+		position3.y += 10000f;
+		ropesymb.position = position3;
 		yield return new WaitForSeconds(1f);
 		Vector3 position4 = ropesymb.position;
-		Vector3 vector4 = position4;
-		float num4 = (vector4.y = position4.y - 10000f);
-		Vector3 result4 = (ropesymb.position = vector4);
+		position4.y -= 10000f;
+		ropesymb.position = position4;
 		// Starts the timer on the linked ropefintrigger only after the symbol is hidden again.
 		RuntimeServices.SetProperty(ropefintrigger2.GetComponent(typeof(ropefintrigger)), "timeron", 1);
 	}
@@ -120,9 +116,8 @@ public class ropetrigger : MonoBehaviour
 		if (upressed == 0 || tpressed == 0)
 		{
 			Vector3 position = keystr.position;
-			Vector3 vector = position;
-			float num = (vector.y = position.y - 10000f);
-			Vector3 result = (keystr.position = vector);
+			position.y -= 10000f;
+			keystr.position = position;
 		}
 	}
 

@@ -45,18 +45,15 @@ public class stonetrigger : MonoBehaviour
 			// The board state is held at -1 during the pickup and returns to 0 afterwards.
 			RuntimeServices.SetProperty(CubeUpdate.GetComponent(typeof(UpdateCuber2le3_2)), "KickBoardNumber", -1);
 			Vector3 position = stone.position;
-			Vector3 vector = position;
-			float num = (vector.y = position.y - 10000f);
-			Vector3 result = (stone.position = vector);
+			position.y -= 10000f;
+			stone.position = position;
 			Vector3 position2 = stonesymb.position;
-			Vector3 vector2 = position2;
-			float num2 = (vector2.y = position2.y + 10000f);
-			Vector3 result2 = (stonesymb.position = vector2);
+			position2.y += 10000f;
+			stonesymb.position = position2;
 			yield return new WaitForSeconds(2f);
 			Vector3 position3 = stonesymb.position;
-			Vector3 vector3 = position3;
-			float num3 = (vector3.y = position3.y - 10000f);
-			Vector3 result3 = (stonesymb.position = vector3);
+			position3.y -= 10000f;
+			stonesymb.position = position3;
 			// Setting stonepicked to 1 here makes trajtrigger run its path sequence on the next
 			// entry.
 			RuntimeServices.SetProperty(trajtrigger2.GetComponent(typeof(trajtrigger)), "stonepicked", 1);
