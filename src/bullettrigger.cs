@@ -67,57 +67,47 @@ public class bullettrigger : MonoBehaviour {
 				while ( (this.ij < this.NJunit) ) {
 					// With NJunit = 10 and ij = 3, x = 0.3 * Jpath2.x + 0.7 * Jpath1.x. The
 					// integer product is cast to float before dividing.
-					float  tempxpos = (this.Jpath2.position.x * this.ij / this.NJunit + this.Jpath1.position.x * (this.NJunit - this.ij) / this.NJunit);
-					var tempVarA0 = this.Judge.position;
-					var  tempVar = tempVarA0.x = tempxpos;
-					this.Judge.position = tempVarA0;
+					var judgePosition = this.Judge.position;
+					judgePosition.x = this.Jpath2.position.x * this.ij / this.NJunit + this.Jpath1.position.x * (this.NJunit - this.ij) / this.NJunit;
+					this.Judge.position = judgePosition;
 					// bulletdy raises the end point so the path slopes upward toward the target.
-					float  tempypos = ((this.Jpath2.position.y + this.bulletdy) * this.ij / this.NJunit + this.Jpath1.position.y * (this.NJunit - this.ij) / this.NJunit);
-					var tempVarA2 = this.Judge.position;
-					var  tempVar2 = tempVarA2.y = tempypos;
-					this.Judge.position = tempVarA2;
-					float  tempzpos = (this.Jpath2.position.z * this.ij / this.NJunit + this.Jpath1.position.z * (this.NJunit - this.ij) / this.NJunit);
-					var tempVarA4 = this.Judge.position;
-					var  tempVar3 = tempVarA4.z = tempzpos;
-					this.Judge.position = tempVarA4;
+					judgePosition = this.Judge.position;
+					judgePosition.y = (this.Jpath2.position.y + this.bulletdy) * this.ij / this.NJunit + this.Jpath1.position.y * (this.NJunit - this.ij) / this.NJunit;
+					this.Judge.position = judgePosition;
+					judgePosition = this.Judge.position;
+					judgePosition.z = this.Jpath2.position.z * this.ij / this.NJunit + this.Jpath1.position.z * (this.NJunit - this.ij) / this.NJunit;
+					this.Judge.position = judgePosition;
 					// The turns add up to -540 degrees, a spin and a half over the flight; integer
 					// division rounds each step toward zero.
 					this.Judge.Rotate ( (-540 / this.NJunit),0,0 );
 					yield return new WaitForSeconds ( 0.033333335f );
 					++this.ij;
 				}
-				float  tempxpos2 = this.Jpath2.position.x;
-				var tempVarA5 = this.ParticleFiredp.position;
-				var  tempVar4 = tempVarA5.x = tempxpos2;
-				this.ParticleFiredp.position = tempVarA5;
-				float  tempypos2 = this.Jpath2.position.y;
-				var tempVarA7 = this.ParticleFiredp.position;
-				var  tempVar5 = tempVarA7.y = tempypos2;
-				this.ParticleFiredp.position = tempVarA7;
-				float  tempzpos2 = this.Jpath2.position.z;
-				var tempVarA9 = this.ParticleFiredp.position;
-				var  tempVar6 = tempVarA9.z = tempzpos2;
-				this.ParticleFiredp.position = tempVarA9;
+				var position = this.ParticleFiredp.position;
+				position.x = this.Jpath2.position.x;
+				this.ParticleFiredp.position = position;
+				position = this.ParticleFiredp.position;
+				position.y = this.Jpath2.position.y;
+				this.ParticleFiredp.position = position;
+				position = this.ParticleFiredp.position;
+				position.z = this.Jpath2.position.z;
+				this.ParticleFiredp.position = position;
 				this.ParticleFired.emit = true;
 				this.PlayAudioClip2 ( this.Audio1,this.ParticleFiredp.position,(float)100 );
-				float  tempxpos3 = this.Jpath2.position.x;
-				var tempVarB1 = this.mhd.position;
-				var  tempVar7 = tempVarB1.x = tempxpos3;
-				this.mhd.position = tempVarB1;
-				float  tempypos3 = this.Jpath2.position.y;
-				var tempVarB3 = this.mhd.position;
-				var  tempVar8 = tempVarB3.y = tempypos3;
-				this.mhd.position = tempVarB3;
-				float  tempzpos3 = this.Jpath2.position.z;
-				var tempVarB5 = this.mhd.position;
-				var  tempVar9 = tempVarB5.z = tempzpos3;
-				this.mhd.position = tempVarB5;
+				position = this.mhd.position;
+				position.x = this.Jpath2.position.x;
+				this.mhd.position = position;
+				position = this.mhd.position;
+				position.y = this.Jpath2.position.y;
+				this.mhd.position = position;
+				position = this.mhd.position;
+				position.z = this.Jpath2.position.z;
+				this.mhd.position = position;
 				// Jpath2 is moved 10000 units down after the hit, which takes its object out of
 				// view.
-				float  tempypos4 = (this.Jpath2.position.y - 10000);
-				var tempVarB7 = this.Jpath2.position;
-				var  tempVar10 = tempVarB7.y = tempypos4;
-				this.Jpath2.position = tempVarB7;
+				position = this.Jpath2.position;
+				position.y -= 10000;
+				this.Jpath2.position = position;
 				yield return new WaitForSeconds ( (float)2 );
 				this.ParticleFired.emit = false;
 			}

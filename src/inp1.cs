@@ -18,18 +18,16 @@ public class inp1 : MonoBehaviour {
 			// OnPosition records whether the marker is raised, so each 100-unit shift happens once
 			// per change and not every frame.
 			if ( this.OnPosition == 0) {
-				var  tempypos2 = (this.transform.position.y + 100);
-				var tempVar9N = this.transform.position;
-				var  tempVar11 = tempVar9N.y = tempypos2;
-				this.transform.position = tempVar9N;
+				var position = this.transform.position;
+				position.y += 100;
+				this.transform.position = position;
 			}
 			this.OnPosition = 1;
 		} else {
 			if ( this.OnPosition == 1) {
-				var  tempypos22 = (this.transform.position.y - 100);
-				var tempVar9O = this.transform.position;
-				var  tempVar12 = tempVar9O.y = tempypos22;
-				this.transform.position = tempVar9O;
+				var position = this.transform.position;
+				position.y -= 100;
+				this.transform.position = position;
 			}
 			this.OnPosition = 0;
 		}
