@@ -63,46 +63,31 @@ public class fruitrigger2 : MonoBehaviour
 			// releases it.
 			RuntimeServices.SetProperty(CubeUpdate.GetComponent(typeof(UpdateCuber2le3_2)), "KickBoardNumber", -1);
 			treea.Play("fruitdis");
-			float y = 0f;
-			Vector3 position = default(Vector3);
 			// Objects are hidden by shifting y down 10000 and shown by shifting it back, so every
 			// raise must be paired with one lower.
-			y = fruitsy.position.y + 10000f;
-			position = fruitsy.position;
-			position.y = y;
+			Vector3 position = fruitsy.position;
+			position.y += 10000f;
 			fruitsy.position = position;
 			PlayAudioClip2(Audio1, fruitsy.position, 100f);
 			yield return new WaitForSeconds(2f);
-			float y2 = 0f;
-			Vector3 position2 = default(Vector3);
-			y2 = fruitsy.position.y - 10000f;
-			position2 = fruitsy.position;
-			position2.y = y2;
+			Vector3 position2 = fruitsy.position;
+			position2.y -= 10000f;
 			fruitsy.position = position2;
 			// Runs NJunit frames at 30 per second, with i going from 0 to NJunit-1, so Judge stops
 			// one step short of Jpath2. Spins 720/NJunit degrees per frame, two full turns in
 			// total; NJunit = 35 gives about 20.6 degrees per frame over roughly 1.17 s.
-			for (int i = 0; i < NJunit; i = checked(i + 1))
+			for (int i = 0; i < NJunit; i++)
 			{
-				float x = 0f;
-				Vector3 position3 = default(Vector3);
-				x = Jpath2.position.x * (float)i / (float)NJunit + x3 * (float)(NJunit - i) / (float)NJunit;
-				position3 = Judge.position;
-				position3.x = x;
+				Vector3 position3 = Judge.position;
+				position3.x = Jpath2.position.x * i / NJunit + x3 * (NJunit - i) / NJunit;
 				Judge.position = position3;
-				float y4 = 0f;
-				Vector3 position4 = default(Vector3);
-				y4 = Jpath2.position.y * (float)i / (float)NJunit + y3 * (float)(NJunit - i) / (float)NJunit;
-				position4 = Judge.position;
-				position4.y = y4;
+				Vector3 position4 = Judge.position;
+				position4.y = Jpath2.position.y * i / NJunit + y3 * (NJunit - i) / NJunit;
 				Judge.position = position4;
-				float z = 0f;
-				Vector3 position5 = default(Vector3);
-				z = Jpath2.position.z * (float)i / (float)NJunit + z3 * (float)(NJunit - i) / (float)NJunit;
-				position5 = Judge.position;
-				position5.z = z;
+				Vector3 position5 = Judge.position;
+				position5.z = Jpath2.position.z * i / NJunit + z3 * (NJunit - i) / NJunit;
 				Judge.position = position5;
-				Judge.Rotate(0f, 0f, 720f * -1f / (float)NJunit);
+				Judge.Rotate(0f, 0f, -720f / NJunit);
 				yield return new WaitForSeconds(1f / 30f);
 			}
 			RuntimeServices.SetProperty(CubeUpdate.GetComponent(typeof(UpdateCuber2le3_2)), "KickBoardNumber", 3);

@@ -27,11 +27,8 @@ public class ropefintrigger : MonoBehaviour
 		// ropesymb is lowered.
 		if (timeron == 0 && ropesymb.position.y < -5000f)
 		{
-			float y = 0f;
-			Vector3 position = default(Vector3);
-			y = ropesymb.position.y + 10000f;
-			position = ropesymb.position;
-			position.y = y;
+			Vector3 position = ropesymb.position;
+			position.y += 10000f;
 			ropesymb.position = position;
 			yield return new WaitForSeconds(3f);
 			// Set only after the 3 s wait, so entering again during that wait raises ropesymb a
