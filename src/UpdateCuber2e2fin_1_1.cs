@@ -68,17 +68,15 @@ public class UpdateCuber2e2fin_1_1 : MonoBehaviour
 				// The total rise is dancady, split into ndancady steps. With the defaults that is
 				// 0.1 / 10 = 0.01 per step every 0.0333 s, about a third of a second up and the
 				// same down.
-				float newZ2 = danca.position.y + dancady / ndancady;
 				Vector3 newPos2 = danca.position;
-				newPos2.y = newZ2;
+				newPos2.y += dancady / ndancady;
 				danca.position = newPos2;
 				yield return new WaitForSeconds(0.0333f);
 			}
 			for (i7 = 0; i7 < ndancady; i7++)
 			{
-				float zzz = danca.position.y - dancady / ndancady;
 				Vector3 position = danca.position;
-				position.y = zzz;
+				position.y -= dancady / ndancady;
 				danca.position = position;
 				yield return new WaitForSeconds(0.0333f);
 			}
@@ -110,18 +108,16 @@ public class UpdateCuber2e2fin_1_1 : MonoBehaviour
 			// Objects are hidden by moving them 10000 units down and shown by moving them back up.
 			// Every drop must be paired with a matching raise, or the object ends up far off
 			// position.
-			float newZ = lighthookrotblue.position.y - 10000f;
 			Vector3 position2 = lighthookrotblue.position;
-			position2.y = newZ;
+			position2.y -= 10000f;
 			lighthookrotblue.position = position2;
 			yield return new WaitForSeconds(3 * hookrottscale);
 			lighthookrotvio.intensity = 0f;
 			yield return new WaitForSeconds(1 * hookrottscale);
 			lighthookrotred.intensity = 3f;
 			lighthookrotvio.intensity = 0f;
-			float newZ3 = lighthookrotblue.position.y + 10000f;
 			Vector3 position3 = lighthookrotblue.position;
-			position3.y = newZ3;
+			position3.y += 10000f;
 			lighthookrotblue.position = position3;
 			yield return new WaitForSeconds(3 * hookrottscale);
 			lighthookrotred.intensity = 0f;
@@ -139,18 +135,16 @@ public class UpdateCuber2e2fin_1_1 : MonoBehaviour
 			lighthookrotprocessed = 1;
 			lighthookrotred.intensity = 0f;
 			lighthookrotvio.intensity = 3f;
-			float newZ5 = lighthookrotblue.position.y - 10000f;
 			Vector3 position4 = lighthookrotblue.position;
-			position4.y = newZ5;
+			position4.y -= 10000f;
 			lighthookrotblue.position = position4;
 			yield return new WaitForSeconds(3 * hookrottscale);
 			lighthookrotvio.intensity = 0f;
 			yield return new WaitForSeconds(1 * hookrottscale);
 			lighthookrotred.intensity = 3f;
 			lighthookrotvio.intensity = 0f;
-			float newZ7 = lighthookrotblue.position.y + 10000f;
 			Vector3 position5 = lighthookrotblue.position;
-			position5.y = newZ7;
+			position5.y += 10000f;
 			lighthookrotblue.position = position5;
 			yield return new WaitForSeconds(3 * hookrottscale);
 			lighthookrotred.intensity = 0f;
@@ -178,14 +172,12 @@ public class UpdateCuber2e2fin_1_1 : MonoBehaviour
 		{
 			PlatLeadEng = -11;
 			yield return new WaitForSeconds(1f);
-			float zzz2 = ssscr0.position.y + 10000f;
 			Vector3 position6 = ssscr0.position;
-			position6.y = zzz2;
+			position6.y += 10000f;
 			ssscr0.position = position6;
 			yield return new WaitForSeconds(4f);
-			float zzz3 = ssscr1.position.y + 10000f;
 			Vector3 position7 = ssscr1.position;
-			position7.y = zzz3;
+			position7.y += 10000f;
 			ssscr1.position = position7;
 			yield return new WaitForSeconds(5f);
 			timeron = 1;
@@ -204,41 +196,33 @@ public class UpdateCuber2e2fin_1_1 : MonoBehaviour
 		{
 			PlatLeadEng = -7;
 			yield return new WaitForSeconds(2f);
-			float zzz4 = ssscr1.position.y + 10000f;
 			Vector3 position8 = ssscr1.position;
-			position8.y = zzz4;
+			position8.y += 10000f;
 			ssscr1.position = position8;
-			float zzz5 = ssscr2.position.y - 10000f;
 			Vector3 position9 = ssscr2.position;
-			position9.y = zzz5;
+			position9.y -= 10000f;
 			ssscr2.position = position9;
 			yield return new WaitForSeconds(4f);
-			float zzz6 = ssscrm1.position.y + 10000f;
 			Vector3 position10 = ssscrm1.position;
-			position10.y = zzz6;
+			position10.y += 10000f;
 			ssscrm1.position = position10;
 			yield return new WaitForSeconds(4f);
-			float zzz7 = ssscrm1.position.y - 10000f;
 			Vector3 position11 = ssscrm1.position;
-			position11.y = zzz7;
+			position11.y -= 10000f;
 			ssscrm1.position = position11;
-			float zzz8 = ssscr1.position.y - 10000f;
 			Vector3 position12 = ssscr1.position;
-			position12.y = zzz8;
+			position12.y -= 10000f;
 			ssscr1.position = position12;
-			float zzz9 = ssscr2.position.y + 10000f;
 			Vector3 position13 = ssscr2.position;
-			position13.y = zzz9;
+			position13.y += 10000f;
 			ssscr2.position = position13;
-			float zzz10 = serpsettlehand.position.y + 10000f;
 			Vector3 position14 = serpsettlehand.position;
-			position14.y = zzz10;
+			position14.y += 10000f;
 			serpsettlehand.position = position14;
 			serpsettlehanda.Play();
 			yield return new WaitForSeconds(1.5f);
-			float zzz11 = ssscr0.position.y + 10000f;
 			Vector3 position15 = ssscr0.position;
-			position15.y = zzz11;
+			position15.y += 10000f;
 			ssscr0.position = position15;
 			yield return new WaitForSeconds(3.8333333f);
 			timeron = 1;
@@ -255,38 +239,31 @@ public class UpdateCuber2e2fin_1_1 : MonoBehaviour
 			// episode.
 			PlatLeadEng = -5;
 			yield return new WaitForSeconds(7f);
-			float zzz12 = scrim.position.y + 10000f;
 			Vector3 position16 = scrim.position;
-			position16.y = zzz12;
+			position16.y += 10000f;
 			scrim.position = position16;
 			yield return new WaitForSeconds(4f);
-			float zzz13 = scrim.position.y - 10000f;
 			Vector3 position17 = scrim.position;
-			position17.y = zzz13;
+			position17.y -= 10000f;
 			scrim.position = position17;
 			yield return new WaitForSeconds(1f);
-			float zzz14 = scrfly.position.y + 10000f;
 			Vector3 position18 = scrfly.position;
-			position18.y = zzz14;
+			position18.y += 10000f;
 			scrfly.position = position18;
 			yield return new WaitForSeconds(4f);
-			float zzz15 = scrborn.position.y + 10000f;
 			Vector3 position19 = scrborn.position;
-			position19.y = zzz15;
+			position19.y += 10000f;
 			scrborn.position = position19;
 			yield return new WaitForSeconds(4f);
-			float zzz16 = scrborn.position.y - 10000f;
 			Vector3 position20 = scrborn.position;
-			position20.y = zzz16;
+			position20.y -= 10000f;
 			scrborn.position = position20;
-			float zzz17 = scrfly.position.y - 10000f;
 			Vector3 position21 = scrfly.position;
-			position21.y = zzz17;
+			position21.y -= 10000f;
 			scrfly.position = position21;
 			yield return new WaitForSeconds(1f);
-			float zzz18 = scrland.position.y + 10000f;
 			Vector3 position22 = scrland.position;
-			position22.y = zzz18;
+			position22.y += 10000f;
 			scrland.position = position22;
 			yield return new WaitForSeconds(4f);
 			// ni is a shared field, and changing it here also changes plleadinsc's shake loop
@@ -297,9 +274,8 @@ public class UpdateCuber2e2fin_1_1 : MonoBehaviour
 			// scale. The total growth is 100.2 over about 4 s.
 			for (int j = 0; j < 20 * ni; j++)
 			{
-				float newZ4 = treesky.localScale.z + 5.01f / ni;
 				Vector3 newSc2 = treesky.localScale;
-				newSc2.z = newZ4;
+				newSc2.z += 5.01f / ni;
 				treesky.localScale = newSc2;
 				yield return new WaitForSeconds(0.1f);
 			}
@@ -317,13 +293,11 @@ public class UpdateCuber2e2fin_1_1 : MonoBehaviour
 			float deltaZ = (platld.position.z - platlt.position.z) / NPlatLMove;
 			for (int j = 0; j < NPlatLMove; j++)
 			{
-				float newZ6 = platlt0.position.x + deltaX;
 				Vector3 newPos = platlt0.position;
-				newPos.x = newZ6;
+				newPos.x += deltaX;
 				platlt0.position = newPos;
-				float zzz19 = platlt0.position.z + deltaZ;
 				Vector3 position23 = platlt0.position;
-				position23.z = zzz19;
+				position23.z += deltaZ;
 				platlt0.position = position23;
 				yield return new WaitForSeconds(0.1f);
 			}
@@ -343,17 +317,14 @@ public class UpdateCuber2e2fin_1_1 : MonoBehaviour
 			deltaZ = (platld.position.z - CameraH.position.z) / CameraHN;
 			for (int j = 0; j < CameraHN; j++)
 			{
-				float newZ8 = CameraH.position.x + deltaX;
 				Vector3 newPos3 = CameraH.position;
-				newPos3.x = newZ8;
+				newPos3.x += deltaX;
 				CameraH.position = newPos3;
-				float zzz20 = CameraH.position.z + deltaZ;
 				Vector3 position24 = CameraH.position;
-				position24.z = zzz20;
+				position24.z += deltaZ;
 				CameraH.position = position24;
-				float zzz21 = CameraH.position.y + deltaY;
 				Vector3 position25 = CameraH.position;
-				position25.y = zzz21;
+				position25.y += deltaY;
 				CameraH.position = position25;
 				yield return new WaitForSeconds(0.05f);
 			}
@@ -374,9 +345,8 @@ public class UpdateCuber2e2fin_1_1 : MonoBehaviour
 		{
 			plleadinscphase = 2;
 			yield return new WaitForSeconds(3.3333333f);
-			float zzz22 = plleadinsc.position.y + 10000f;
 			Vector3 position26 = plleadinsc.position;
-			position26.y = zzz22;
+			position26.y += 10000f;
 			plleadinsc.position = position26;
 			plleadinscphase = 0;
 		}
@@ -385,18 +355,16 @@ public class UpdateCuber2e2fin_1_1 : MonoBehaviour
 			plleadinscphase = 1;
 			for (i = 0; i < ni; i++)
 			{
-				float newZ9 = plleadinsc.position.x + dxinsc;
 				Vector3 newPos4 = plleadinsc.position;
-				newPos4.x = newZ9;
+				newPos4.x += dxinsc;
 				plleadinsc.position = newPos4;
 				// Each step waits ti / (ni + 1). With the defaults that is 0.1 / 11, about 9 ms.
 				yield return new WaitForSeconds(ti / (ni + 1));
 			}
 			for (i = 0; i < ni; i++)
 			{
-				float newZ10 = plleadinsc.position.x - dxinsc;
 				Vector3 newPos5 = plleadinsc.position;
-				newPos5.x = newZ10;
+				newPos5.x -= dxinsc;
 				plleadinsc.position = newPos5;
 				yield return new WaitForSeconds(ti / (ni + 1));
 			}
@@ -413,21 +381,18 @@ public class UpdateCuber2e2fin_1_1 : MonoBehaviour
 				Fire.emit = false;
 				Fire2.emit = true;
 				yield return new WaitForSeconds(3f);
-				float zzz23 = screen1.position.y + 10000f;
 				Vector3 position27 = screen1.position;
-				position27.y = zzz23;
+				position27.y += 10000f;
 				screen1.position = position27;
 				yield return new WaitForSeconds(3f);
-				float zzz24 = screen0.position.y + 10000f;
 				Vector3 position28 = screen0.position;
-				position28.y = zzz24;
+				position28.y += 10000f;
 				screen0.position = position28;
 				yield return new WaitForSeconds(5f);
 				// This sets an absolute z, not an offset, so it gives the same result however many
 				// times it runs.
-				float zzz25 = -85.83f;
 				Vector3 position29 = LUGLIGHTPOS.position;
-				position29.z = zzz25;
+				position29.z = -85.83f;
 				LUGLIGHTPOS.position = position29;
 				yield return new WaitForSeconds(3f);
 				timeron = 1;
@@ -456,30 +421,13 @@ public class UpdateCuber2e2fin_1_1 : MonoBehaviour
 	/// </summary>
 	public void Start()
 	{
-		float zzz0 = insc.position.y - 10000f;
-		Vector3 position0 = insc.position;
-		position0.y = zzz0;
-		insc.position = position0;
-		float zzz;
-		Vector3 position;
-		float zzz5;
-		Vector3 position33;
-		float zzz2;
-		float zzz3;
-		float zzz4;
-		float zzz6;
-		float zzz7;
-		float zzz8;
-		float zzz9;
-		float zzz10;
-		float zzz11;
-		float zzz12;
-		float zzz13;
+		Vector3 position = insc.position;
+		position.y -= 10000f;
+		insc.position = position;
 		if (IsEpisodePlLead == 1)
 		{
-			zzz = plleadinsc.position.y - 10000f;
 			position = plleadinsc.position;
-			position.y = zzz;
+			position.y -= 10000f;
 			plleadinsc.position = position;
 		}
 		if (PlatLeadEng == -2 || PlatLeadEng == 0)
@@ -488,66 +436,54 @@ public class UpdateCuber2e2fin_1_1 : MonoBehaviour
 		}
 		if (IsScreen0Assigned == 1)
 		{
-			zzz5 = screen0.position.y - 10000f;
-			position33 = screen0.position;
-			position33.y = zzz5;
-			screen0.position = position33;
+			position = screen0.position;
+			position.y -= 10000f;
+			screen0.position = position;
 		}
 		if (IsScreen1Assigned == 1)
 		{
-			zzz2 = screen1.position.y - 10000f;
-			position33 = screen1.position;
-			position33.y = zzz2;
-			screen1.position = position33;
+			position = screen1.position;
+			position.y -= 10000f;
+			screen1.position = position;
 		}
 		if (PlatLeadEng == -4)
 		{
-			zzz3 = scrim.position.y - 10000f;
-			position33 = scrim.position;
-			position33.y = zzz3;
-			scrim.position = position33;
-			zzz4 = scrborn.position.y - 10000f;
-			position33 = scrborn.position;
-			position33.y = zzz4;
-			scrborn.position = position33;
-			zzz6 = scrland.position.y - 10000f;
-			position33 = scrland.position;
-			position33.y = zzz6;
-			scrland.position = position33;
-			zzz7 = scrfly.position.y - 10000f;
-			position33 = scrfly.position;
-			position33.y = zzz7;
-			scrfly.position = position33;
+			position = scrim.position;
+			position.y -= 10000f;
+			scrim.position = position;
+			position = scrborn.position;
+			position.y -= 10000f;
+			scrborn.position = position;
+			position = scrland.position;
+			position.y -= 10000f;
+			scrland.position = position;
+			position = scrfly.position;
+			position.y -= 10000f;
+			scrfly.position = position;
 		}
 		if (PlatLeadEng == -8)
 		{
-			zzz8 = serpsettlehand.position.y - 10000f;
-			position33 = serpsettlehand.position;
-			position33.y = zzz8;
-			serpsettlehand.position = position33;
-			zzz9 = ssscrm1.position.y - 10000f;
-			position33 = ssscrm1.position;
-			position33.y = zzz9;
-			ssscrm1.position = position33;
-			zzz10 = ssscr0.position.y - 10000f;
-			position33 = ssscr0.position;
-			position33.y = zzz10;
-			ssscr0.position = position33;
-			zzz11 = ssscr1.position.y - 10000f;
-			position33 = ssscr1.position;
-			position33.y = zzz11;
-			ssscr1.position = position33;
+			position = serpsettlehand.position;
+			position.y -= 10000f;
+			serpsettlehand.position = position;
+			position = ssscrm1.position;
+			position.y -= 10000f;
+			ssscrm1.position = position;
+			position = ssscr0.position;
+			position.y -= 10000f;
+			ssscr0.position = position;
+			position = ssscr1.position;
+			position.y -= 10000f;
+			ssscr1.position = position;
 		}
 		if (PlatLeadEng == -12)
 		{
-			zzz12 = ssscr0.position.y - 10000f;
-			position33 = ssscr0.position;
-			position33.y = zzz12;
-			ssscr0.position = position33;
-			zzz13 = ssscr1.position.y - 10000f;
-			position33 = ssscr1.position;
-			position33.y = zzz13;
-			ssscr1.position = position33;
+			position = ssscr0.position;
+			position.y -= 10000f;
+			ssscr0.position = position;
+			position = ssscr1.position;
+			position.y -= 10000f;
+			ssscr1.position = position;
 		}
 	}
 

@@ -446,8 +446,7 @@ public class UpdateCuber2e2fin_2_1 : MonoBehaviour {
 				SetY(screen0,screen0.position.y+10000);
 				yield return new WaitForSeconds(5);
 				// This sets an absolute z of -85.83, not an offset.
-				var j=85.83f*-1;
-				SetZ(LUGLIGHTPOS,j);
+				SetZ(LUGLIGHTPOS,-85.83f);
 				yield return new WaitForSeconds(3);
 				timeron=1;
 			}
