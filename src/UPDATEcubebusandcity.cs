@@ -16,7 +16,7 @@ public class UPDATEcubebusandcity : MonoBehaviour {
 		// never restart it.
 		if ( this.IsLevelComplete == 2) {
 			this.IsLevelComplete = 1;
-			yield return new WaitForSeconds ( (float)7 );
+			yield return new WaitForSeconds ( 7f );
 			this.IsLevelComplete = 3;
 		}
 	}

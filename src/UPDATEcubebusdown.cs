@@ -16,7 +16,7 @@ public class UPDATEcubebusdown : MonoBehaviour {
 		// after 4.3 + 17.7 = 22 seconds.
 		if ( this.IsLevelComplete == 2) {
 			this.IsLevelComplete = 1;
-			yield return new WaitForSeconds ( (float)4.3 );
+			yield return new WaitForSeconds ( 4.3f );
 			// The sound is played only when an AudioSource has been assigned.
 			if ( this.WATERS) {
 				this.WATERS.Play ();

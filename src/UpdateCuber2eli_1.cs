@@ -127,23 +127,23 @@ public class UpdateCuber2eli_1 : UnityEngine.MonoBehaviour
 		this.IsScreen0Assigned = 0;
 		this.IsScreen1Assigned = 0;
 		this.lighthookrotprocessed = 0;
-		this.hookrottscale = (float)0.1F;
+		this.hookrottscale = 0.1F;
 		this.anime3chareng = 0;
 		this.timeron = -1;
-		this.CameraHN = (int)10;
+		this.CameraHN = 10;
 		this.blinkphase = 0;
-		this.timed = (float)0.0125F;
-		this.plleadinscphase = (int)-2;
-		this.i = (int)0;
-		this.ni = (int)10;
-		this.ti = (float)0.1F;
-		this.dxinsc = (float)0.1F;
-		this.NPlatLMove = (int)50;
-		this.PlatLeadEng = (int)-1;
-		this.dancaengaged = (int)0;
-		this.ndancady = (int)10;
-		this.dancady = (float)0.1F;
-		this.i7 = (int)0;
+		this.timed = 0.0125F;
+		this.plleadinscphase = -2;
+		this.i = 0;
+		this.ni = 10;
+		this.ti = 0.1F;
+		this.dxinsc = 0.1F;
+		this.NPlatLMove = 50;
+		this.PlatLeadEng = -1;
+		this.dancaengaged = 0;
+		this.ndancady = 10;
+		this.dancady = 0.1F;
+		this.i7 = 0;
 	}
 	/// <summary>
 	/// This makes a temporary object that plays the clip once. A rolloff of 0 keeps the volume from
@@ -155,7 +155,7 @@ public class UpdateCuber2eli_1 : UnityEngine.MonoBehaviour
 		UnityEngine.GameObject audioSource = new UnityEngine.GameObject("One shot audio");
 		audioSource.transform.position = position;
 		UnityEngine.AudioSource audioSourceReference = (UnityEngine.AudioSource)audioSource.AddComponent(typeof(UnityEngine.AudioSource));
-		audioSourceReference.rolloffFactor = (float)0;
+		audioSourceReference.rolloffFactor = 0f;
 		audioSourceReference.clip = clip;
 		audioSourceReference.volume = volume;
 		audioSourceReference.Play();
@@ -228,21 +228,21 @@ public class UpdateCuber2eli_1 : UnityEngine.MonoBehaviour
 		if ((this.PlatLeadEng == -17 || this.PlatLeadEng == -18) && this.lighthookrotprocessed == 0)
 		{
 			this.lighthookrotprocessed = 1;
-			this.lighthookrotred.intensity = (float)0;
-			this.lighthookrotvio.intensity = (float)3;
+			this.lighthookrotred.intensity = 0f;
+			this.lighthookrotvio.intensity = 3f;
 			position = this.lighthookrotblue.position;
 			position.y = position.y - 10000;
 			this.lighthookrotblue.position = position;
 			yield return new UnityEngine.WaitForSeconds(3 * this.hookrottscale);
-			this.lighthookrotvio.intensity = (float)0;
+			this.lighthookrotvio.intensity = 0f;
 			yield return new UnityEngine.WaitForSeconds(1 * this.hookrottscale);
-			this.lighthookrotred.intensity = (float)3;
-			this.lighthookrotvio.intensity = (float)0;
+			this.lighthookrotred.intensity = 3f;
+			this.lighthookrotvio.intensity = 0f;
 			position = this.lighthookrotblue.position;
 			position.y = position.y + 10000;
 			this.lighthookrotblue.position = position;
 			yield return new UnityEngine.WaitForSeconds(3 * this.hookrottscale);
-			this.lighthookrotred.intensity = (float)0;
+			this.lighthookrotred.intensity = 0f;
 			yield return new UnityEngine.WaitForSeconds(1 * this.hookrottscale);
 			this.lighthookrotprocessed = 0;
 		}
@@ -255,21 +255,21 @@ public class UpdateCuber2eli_1 : UnityEngine.MonoBehaviour
 		if ((this.PlatLeadEng == -15 || this.PlatLeadEng == -16) && this.lighthookrotprocessed == 0)
 		{
 			this.lighthookrotprocessed = 1;
-			this.lighthookrotred.intensity = (float)0;
-			this.lighthookrotvio.intensity = (float)3;
+			this.lighthookrotred.intensity = 0f;
+			this.lighthookrotvio.intensity = 3f;
 			position = this.lighthookrotblue.position;
 			position.y = position.y - 10000;
 			this.lighthookrotblue.position = position;
 			yield return new UnityEngine.WaitForSeconds(3 * this.hookrottscale);
-			this.lighthookrotvio.intensity = (float)0;
+			this.lighthookrotvio.intensity = 0f;
 			yield return new UnityEngine.WaitForSeconds(1 * this.hookrottscale);
-			this.lighthookrotred.intensity = (float)3;
-			this.lighthookrotvio.intensity = (float)0;
+			this.lighthookrotred.intensity = 3f;
+			this.lighthookrotvio.intensity = 0f;
 			position = this.lighthookrotblue.position;
 			position.y = position.y + 10000;
 			this.lighthookrotblue.position = position;
 			yield return new UnityEngine.WaitForSeconds(3 * this.hookrottscale);
-			this.lighthookrotred.intensity = (float)0;
+			this.lighthookrotred.intensity = 0f;
 			yield return new UnityEngine.WaitForSeconds(1 * this.hookrottscale);
 			this.lighthookrotprocessed = 0;
 		}
@@ -466,7 +466,7 @@ public class UpdateCuber2eli_1 : UnityEngine.MonoBehaviour
 			}
 			for (step = 0; step < this.CameraHN; step++)
 			{
-				this.CameraH.Rotate((float)0, (float)10, (float)0);
+				this.CameraH.Rotate(0f, 10f, 0f);
 				yield return new UnityEngine.WaitForSeconds(0.05f);
 			}
 			yield return new UnityEngine.WaitForSeconds(2f);
@@ -587,30 +587,30 @@ public class UpdateCuber2eli_1 : UnityEngine.MonoBehaviour
 		UnityEngine.Vector3 position;
 		// These objects are hidden by moving them 10000 units down, not by turning them off. The
 		// trigger sequences show them again by moving them up by the same 10000.
-		if ((this.IsEpisodePlLead == (int)1))
+		if ((this.IsEpisodePlLead == 1))
 		{
 			position = this.plleadinsc.position;
 			position.y = position.y - 10000;
 			this.plleadinsc.position = position;
 		}
-		if (((int)this.PlatLeadEng == -2 
-			|| (int)this.PlatLeadEng == (int)0))
+		if ((this.PlatLeadEng == -2 
+			|| this.PlatLeadEng == 0))
 		{
-			this.FlashLight.intensity = (float)0;
+			this.FlashLight.intensity = 0f;
 		}
-		if ((this.IsScreen0Assigned == (int)1))
+		if ((this.IsScreen0Assigned == 1))
 		{
 			position = this.screen0.position;
 			position.y = position.y - 10000;
 			this.screen0.position = position;
 		}
-		if ((this.IsScreen1Assigned == (int)1))
+		if ((this.IsScreen1Assigned == 1))
 		{
 			position = this.screen1.position;
 			position.y = position.y - 10000;
 			this.screen1.position = position;
 		}
-		if ((int)this.PlatLeadEng == -4)
+		if (this.PlatLeadEng == -4)
 		{
 			position = this.scrim.position;
 			position.y = position.y - 10000;
@@ -627,7 +627,7 @@ public class UpdateCuber2eli_1 : UnityEngine.MonoBehaviour
 		}
 		// ssscr2 is not moved down here. The -8 sequence lowers it and raises it again by its own
 		// moves.
-		if ((int)this.PlatLeadEng == -8)
+		if (this.PlatLeadEng == -8)
 		{
 			position = this.serpsettlehand.position;
 			position.y = position.y - 10000;
@@ -642,7 +642,7 @@ public class UpdateCuber2eli_1 : UnityEngine.MonoBehaviour
 			position.y = position.y - 10000;
 			this.ssscr1.position = position;
 		}
-		if ((int)this.PlatLeadEng == -12)
+		if (this.PlatLeadEng == -12)
 		{
 			position = this.ssscr0.position;
 			position.y = position.y - 10000;

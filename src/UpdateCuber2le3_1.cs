@@ -7,13 +7,13 @@ public class UpdateCuber2le3_1 : MonoBehaviour{
 	
 	public Transform keystr;
 	public int keystrengage = 0;
-	public float Playery = (float)1.01f;
+	public float Playery = 1.01f;
 	public int isfin = 0;
 	public Font Font7;
 	public int camshakeengaged = 0;
 	public float csx = 0.1f;
 	public float csy = 0.1f;
-	public float cst = (float)0.3;
+	public float cst = 0.3f;
 	public Transform cam;
 	public int csi = 0;
 	public int csn = 5;
@@ -71,8 +71,8 @@ public class UpdateCuber2le3_1 : MonoBehaviour{
 	public Transform tobjr;
 	public int ti = 0;
 	public int tni = 10;
-	public float ttime = (float)2.1;
-	public float tdelta = (float)0.7;
+	public float ttime = 2.1f;
+	public float tdelta = 0.7f;
 	public int tprocessed = 0;
 	public Animation plsyma;
 	public Animation chaira;
@@ -81,16 +81,16 @@ public class UpdateCuber2le3_1 : MonoBehaviour{
 	public int plsymphase = 0;
 	public Transform lugdeathleft;
 	public Transform lugdeathright;
-	public int MHdied = (int)-2;
-	public int HSdied = (int)-2;
-	public float LugCountHS = (float)5.1;
-	public float LugCountMH = (float)5.1;
+	public int MHdied = -2;
+	public int HSdied = -2;
+	public float LugCountHS = 5.1f;
+	public float LugCountMH = 5.1f;
 	public int LugCountHSMAX = 5;
 	public int LugCountMHMAX = 5;
-	public int uniphase = (int)-2;
+	public int uniphase = -2;
 	public int unii = 0;
 	public int unini = 30;
-	public float unitime = (float)2.1;
+	public float unitime = 2.1f;
 	public int lug1onroad = 0;
 	public int lug1renewable = 1;
 	public int lug2onroad = 0;
@@ -133,10 +133,10 @@ public class UpdateCuber2le3_1 : MonoBehaviour{
 	public Transform lugotvodleft2;
 	public Transform lugotvodleft3;
 	public int otvi = 0;
-	public int otvni = (int)15;
-	public int otvni0 = (int)15;
-	public float otvtime = (float)1.1;
-	public float otvtime0 = (float)1.1;
+	public int otvni = 15;
+	public int otvni0 = 15;
+	public float otvtime = 1.1f;
+	public float otvtime0 = 1.1f;
 	public Transform lugposaright1;
 	public Transform lugposaright2;
 	public Transform lugposaright3;
@@ -214,7 +214,7 @@ public class UpdateCuber2le3_1 : MonoBehaviour{
 	public Transform kleshi2anime;
 	public Animation kleshi2animea;
 	public int iskeyready = 0;
-	public float lightstime = (float)0.11;
+	public float lightstime = 0.11f;
 	public Transform keyu;
 	public Transform keyt;
 	public float ulevel = 0.1f;
@@ -280,13 +280,13 @@ public class UpdateCuber2le3_1 : MonoBehaviour{
 			// Each rotation is undone after its pause, so the key ends in its starting orientation
 			// as long as the coroutine is not stopped partway through.
 			keystr.Rotate(0, 5, 0);
-			yield return new WaitForSeconds ((float)0.3);
+			yield return new WaitForSeconds (0.3f);
 			keystr.Rotate(0, -5, 0);
-			yield return new WaitForSeconds ((float)0.5);
+			yield return new WaitForSeconds (0.5f);
 			keystr.Rotate(5, 0, 0);
-			yield return new WaitForSeconds ((float)0.3);
+			yield return new WaitForSeconds (0.3f);
 			keystr.Rotate(-5, 0, 0);
-			yield return new WaitForSeconds ((float)0.5);
+			yield return new WaitForSeconds (0.5f);
 			keystrengage = 0;
 		}
 		
@@ -297,7 +297,7 @@ public class UpdateCuber2le3_1 : MonoBehaviour{
 			// == 2, so only one of the two can run at a time.
 			plsyma.CrossFade("up");
 			plsyma.wrapMode = WrapMode.Once;
-			yield return new WaitForSeconds ((float)(0.833333));	
+			yield return new WaitForSeconds (0.833333f);	
 			
 			// This is checked again because other code may change plsymphase during the wait. If
 			// so, the idle step is skipped and plsymphase stays where it was left.
@@ -308,7 +308,7 @@ public class UpdateCuber2le3_1 : MonoBehaviour{
 					doorsa.wrapMode = WrapMode.Once;
 				}
 				plsyma.wrapMode = WrapMode.Once;
-				yield return new WaitForSeconds ((float)8.4);
+				yield return new WaitForSeconds (8.4f);
 				plsymphase = 0;
 			}
 		}
@@ -359,20 +359,20 @@ public class UpdateCuber2le3_1 : MonoBehaviour{
 		if(islightson==1){
 			islightson=2;
 			Light1.intensity=v9;
-			yield return new WaitForSeconds ((float)lightstime);
-			Light1.intensity=(float)0;
+			yield return new WaitForSeconds (lightstime);
+			Light1.intensity=0f;
 			Light2.intensity=v9;
-			yield return new WaitForSeconds ((float)lightstime);
-			Light2.intensity=(float)0;
+			yield return new WaitForSeconds (lightstime);
+			Light2.intensity=0f;
 			Light3.intensity=v9;
-			yield return new WaitForSeconds ((float)lightstime);
-			Light3.intensity=(float)0;
+			yield return new WaitForSeconds (lightstime);
+			Light3.intensity=0f;
 			Light4.intensity=v9;
-			yield return new WaitForSeconds ((float)lightstime);
-			Light4.intensity=(float)0;
+			yield return new WaitForSeconds (lightstime);
+			Light4.intensity=0f;
 			Light5.intensity=v9;
-			yield return new WaitForSeconds ((float)lightstime);
-			Light5.intensity=(float)0;
+			yield return new WaitForSeconds (lightstime);
+			Light5.intensity=0f;
 			islightson=1;
 		}
 		
@@ -387,7 +387,7 @@ public class UpdateCuber2le3_1 : MonoBehaviour{
 				plsyma.CrossFade("up");
 				chaira.CrossFade("down");
 				plsyma.wrapMode = WrapMode.Once;
-				yield return new WaitForSeconds ((float)(0.833333));	
+				yield return new WaitForSeconds (0.833333f);	
 				
 				if(plsymphase == 1){
 					plsyma.CrossFade("upidle2");
@@ -401,7 +401,7 @@ public class UpdateCuber2le3_1 : MonoBehaviour{
 						ymaskhsa.wrapMode = WrapMode.Once;
 					}
 					plsyma.wrapMode = WrapMode.Once;
-					yield return new WaitForSeconds ((float)8.4);
+					yield return new WaitForSeconds (8.4f);
 					plsymphase = 0;
 				}
 			}
@@ -410,7 +410,7 @@ public class UpdateCuber2le3_1 : MonoBehaviour{
 		if(KickLeftStatus==0){
 			KickLeftStatus=1;
 			
-			yield return new WaitForSeconds ((float)(3));
+			yield return new WaitForSeconds (3f);
 			
 			// The board number is copied before the 3 s on-screen wait, so the board that gets
 			// hidden again is the same one that was raised, even if KickBoardNumber changes
@@ -437,7 +437,7 @@ public class UpdateCuber2le3_1 : MonoBehaviour{
 				KickRight.position = ti2;
 			}
 			
-			yield return new WaitForSeconds ((float)(3));
+			yield return new WaitForSeconds (3f);
 			
 			if(KickBoardNumberOld==0){
 				float ti1 = KickLeft.position.y - 10000;
@@ -470,11 +470,11 @@ public class UpdateCuber2le3_1 : MonoBehaviour{
 	public void  Start (){
 		
 		// Lights start at zero intensity, so only the chase in OnTriggerStay lights them.
-		Light1.intensity=(float)0;
-		Light2.intensity=(float)0;
-		Light3.intensity=(float)0;
-		Light4.intensity=(float)0;
-		Light5.intensity=(float)0;
+		Light1.intensity=0f;
+		Light2.intensity=0f;
+		Light3.intensity=0f;
+		Light4.intensity=0f;
+		Light5.intensity=0f;
 		
 		float ti1 = KickLeft.position.y - 10000;
 		Vector3 ti2 = KickLeft.position;

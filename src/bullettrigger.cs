@@ -47,7 +47,7 @@ public class bullettrigger : MonoBehaviour {
 		tempObj.transform.position = position;
 		AudioSource  source = (AudioSource)tempObj.AddComponent ( typeof(AudioSource) );
 		// A rolloff of 0 keeps the clip's volume the same at any distance.
-		source.rolloffFactor = (float)0;
+		source.rolloffFactor = 0f;
 		source.clip = clip;
 		source.volume = volume;
 		source.Play ();
@@ -93,7 +93,7 @@ public class bullettrigger : MonoBehaviour {
 				position.z = this.Jpath2.position.z;
 				this.ParticleFiredp.position = position;
 				this.ParticleFired.emit = true;
-				this.PlayAudioClip2 ( this.Audio1,this.ParticleFiredp.position,(float)100 );
+				this.PlayAudioClip2 ( this.Audio1,this.ParticleFiredp.position,100f );
 				position = this.mhd.position;
 				position.x = this.Jpath2.position.x;
 				this.mhd.position = position;
@@ -108,7 +108,7 @@ public class bullettrigger : MonoBehaviour {
 				position = this.Jpath2.position;
 				position.y -= 10000;
 				this.Jpath2.position = position;
-				yield return new WaitForSeconds ( (float)2 );
+				yield return new WaitForSeconds ( 2f );
 				this.ParticleFired.emit = false;
 			}
 			

@@ -20,20 +20,20 @@ public class cables : MonoBehaviour {
 		// afterwards.
 		if ( other.GetComponent ( typeof(ThirdPersonStatus) ) && this.CablesIndicator == 0) {
 			this.CablesIndicator = 1;
-			this.CablesAnime.CrossFade ( "Take 001", (float)0.1 );
-			yield return new WaitForSeconds ( (float)2 );
+			this.CablesAnime.CrossFade ( "Take 001", 0.1f );
+			yield return new WaitForSeconds ( 2f );
 			// The room dims two seconds after the animation starts, then the lamps spark for two
 			// seconds before full light returns.
-			this.RoomLight.intensity = (float)0.2;
-			yield return new WaitForSeconds ( (float)2 );
+			this.RoomLight.intensity = 0.2f;
+			yield return new WaitForSeconds ( 2f );
 			this.LampEmitter1.emit = true;
 			this.LampEmitter2.emit = true;
 			this.LampEmitter3.emit = true;
-			yield return new WaitForSeconds ( (float)2 );
+			yield return new WaitForSeconds ( 2f );
 			this.LampEmitter1.emit = false;
 			this.LampEmitter2.emit = false;
 			this.LampEmitter3.emit = false;
-			this.RoomLight.intensity = (float)1.313;
+			this.RoomLight.intensity = 1.313f;
 		}
 	}
 	public void  Start (  )

@@ -38,7 +38,7 @@ public class captrr2e3 : MonoBehaviour {
 			position.y += 10000;
 			this.pickcapobj.position = position;
 			this.PlayerRelativeControlScript.KickBoardNumber = -1;
-			yield return new WaitForSeconds ( (float)2 );
+			yield return new WaitForSeconds ( 2f );
 			position = this.pickcapobj.position;
 			position.y -= 10000;
 			this.pickcapobj.position = position;

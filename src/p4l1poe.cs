@@ -60,7 +60,7 @@ public class p4l1poe : MonoBehaviour
 					SetHeight(fll3, delta2);
 				}
 				// imax is reset to 10 above, so the inspector value has no effect.
-				yield return new WaitForSeconds(1.1f / (float)imax);
+				yield return new WaitForSeconds(1.1f / imax);
 			}
 			for (i = 0; i < imax; i++)
 			{
@@ -76,7 +76,7 @@ public class p4l1poe : MonoBehaviour
 					SetHeight(fll2, delta2);
 					SetHeight(fll3, delta2);
 				}
-				yield return new WaitForSeconds(1.1f / (float)imax);
+				yield return new WaitForSeconds(1.1f / imax);
 			}
 			for (i = 0; i < imax; i++)
 			{
@@ -92,7 +92,7 @@ public class p4l1poe : MonoBehaviour
 					SetHeight(fll2, delta2);
 					SetHeight(fll3, delta2);
 				}
-				yield return new WaitForSeconds(1.1f / (float)imax);
+				yield return new WaitForSeconds(1.1f / imax);
 			}
 			passed = 0;
 		}

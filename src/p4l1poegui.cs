@@ -37,7 +37,7 @@ public class p4l1poegui : MonoBehaviour
 		GUIStyle gUIStyle = new GUIStyle();
 		gUIStyle.normal.background = backdrop;
 		// Quit button is drawn only outside the web players, where Application.Quit has no use.
-		if (Application.platform != RuntimePlatform.OSXWebPlayer && Application.platform != RuntimePlatform.WindowsWebPlayer && GUI.Button(new Rect((float)Screen.width * 0.7f, (float)Screen.height * 0.524f, (float)Screen.width * 0.818f, (float)Screen.height * 0.614f), "\n"))
+		if (Application.platform != RuntimePlatform.OSXWebPlayer && Application.platform != RuntimePlatform.WindowsWebPlayer && GUI.Button(new Rect(Screen.width * 0.7f, Screen.height * 0.524f, Screen.width * 0.818f, Screen.height * 0.614f), "\n"))
 		{
 			Application.Quit();
 		}
@@ -50,7 +50,7 @@ public class p4l1poegui : MonoBehaviour
 		{
 			// Label is drawn at double scale; isLoading is never set true in this class.
 			GUI.matrix = Matrix4x4.TRS(new Vector3(0f, 0f, 0f), Quaternion.identity, Vector3.one * 2f);
-			GUI.Label(new Rect((float)Screen.width * 0.325f, (float)Screen.height * 0.045f, 400f, 70f), "Loading...", "mainMenuTitle");
+			GUI.Label(new Rect(Screen.width * 0.325f, Screen.height * 0.045f, 400f, 70f), "Loading...", "mainMenuTitle");
 		}
 	}
 

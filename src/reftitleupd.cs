@@ -457,7 +457,7 @@ public IEnumerator OnTriggerStay (Collider other)
   }
 	
 	  if(ivz2 > 5) {
-	  SetY(tvztitles, tvztitles.position.y - dvz * ((float)nvz));
+	  SetY(tvztitles, tvztitles.position.y - dvz * nvz);
 	  }
 	  ivz2 = ivz2 - 1;
 	}
@@ -615,7 +615,7 @@ if(IsVZtitlesOn == 3)
 	}
 	
 	  if(ivz2 > 5) {
-	  SetY(vztitles, vztitles.position.y - dvz * ((float)nvz));
+	  SetY(vztitles, vztitles.position.y - dvz * nvz);
 	  }
 	  ivz2 = ivz2 - 1;
 	}
