@@ -287,24 +287,24 @@ public class UpdateCuber2l2_4 : MonoBehaviour
         // Every light is driven to this intensity for one lightstime slot and then switched off.
         // Only one light is lit at a time, so the five run as a chase lasting 5 × 0.11 = 0.55 s by
         // default.
-        var lights = 8;
+        var litIntensity = 8;
         if (islightson == 1)
         {
             // State 2 blocks overlapping chases until the last light has been switched off again.
             islightson = 2;
-            Light1.intensity = lights;
+            Light1.intensity = litIntensity;
             yield return new WaitForSeconds(lightstime);
             Light1.intensity = 0;
-            Light2.intensity = lights;
+            Light2.intensity = litIntensity;
             yield return new WaitForSeconds(lightstime);
             Light2.intensity = 0;
-            Light3.intensity = lights;
+            Light3.intensity = litIntensity;
             yield return new WaitForSeconds(lightstime);
             Light3.intensity = 0;
-            Light4.intensity = lights;
+            Light4.intensity = litIntensity;
             yield return new WaitForSeconds(lightstime);
             Light4.intensity = 0;
-            Light5.intensity = lights;
+            Light5.intensity = litIntensity;
             yield return new WaitForSeconds(lightstime);
             Light5.intensity = 0;
             islightson = 1;

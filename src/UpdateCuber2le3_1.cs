@@ -354,23 +354,23 @@ public class UpdateCuber2le3_1 : MonoBehaviour{
 		
 		// This is the intensity each light in the chase gets while it is lit. Only one light is
 		// lit at a time, in order 1 to 5, each for lightstime seconds.
-		int v9 = 8;
+		int litIntensity = 8;
 		
 		if(islightson==1){
 			islightson=2;
-			Light1.intensity=v9;
+			Light1.intensity=litIntensity;
 			yield return new WaitForSeconds (lightstime);
 			Light1.intensity=0f;
-			Light2.intensity=v9;
+			Light2.intensity=litIntensity;
 			yield return new WaitForSeconds (lightstime);
 			Light2.intensity=0f;
-			Light3.intensity=v9;
+			Light3.intensity=litIntensity;
 			yield return new WaitForSeconds (lightstime);
 			Light3.intensity=0f;
-			Light4.intensity=v9;
+			Light4.intensity=litIntensity;
 			yield return new WaitForSeconds (lightstime);
 			Light4.intensity=0f;
-			Light5.intensity=v9;
+			Light5.intensity=litIntensity;
 			yield return new WaitForSeconds (lightstime);
 			Light5.intensity=0f;
 			islightson=1;
