@@ -152,15 +152,15 @@ public class UpdateCuber2eli_1 : UnityEngine.MonoBehaviour
 	/// </summary>
 	public UnityEngine.AudioSource PlayAudioClip(UnityEngine.AudioClip clip, UnityEngine.Vector3 position, float volume)
 	{
-		UnityEngine.GameObject audioSource = new UnityEngine.GameObject("One shot audio");
-		audioSource.transform.position = position;
-		UnityEngine.AudioSource audioSourceReference = (UnityEngine.AudioSource)audioSource.AddComponent(typeof(UnityEngine.AudioSource));
-		audioSourceReference.rolloffFactor = 0f;
-		audioSourceReference.clip = clip;
-		audioSourceReference.volume = volume;
-		audioSourceReference.Play();
-		UnityEngine.Object.Destroy(audioSource, clip.length);
-		return audioSourceReference;
+		UnityEngine.GameObject go = new UnityEngine.GameObject("One shot audio");
+		go.transform.position = position;
+		UnityEngine.AudioSource source = (UnityEngine.AudioSource)go.AddComponent(typeof(UnityEngine.AudioSource));
+		source.rolloffFactor = 0f;
+		source.clip = clip;
+		source.volume = volume;
+		source.Play();
+		UnityEngine.Object.Destroy(go, clip.length);
+		return source;
 	}
 	/// <summary>
 	/// Unity runs an IEnumerator OnTriggerStay as a coroutine, and it does so on every physics step
