@@ -1,4 +1,4 @@
-// The start: does the engine's part for the title scene (job J1) and prints what happened.
+// The start: does the engine's part for the title scene and prints what happened.
 // `dotnet run --project example` lets the radio and bazooka sequence run until it loads level 9;
 // `dotnet run --project example -- touch` touches the title button instead.
 using System;
